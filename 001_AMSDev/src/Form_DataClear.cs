@@ -102,13 +102,13 @@ namespace AMS_Dev
                         db.ExecuteSQL(strSql);
                     }
 
-                    // Clearing stock-take data empties both Trackhhthdr and Trackhhtlin. If the
+                    // Clearing stock-take data empties both Trackhht_hdr and Trackhht_lin. If the
                     // first delete throws, the second never runs.
                     if (Track.Checked == true)
                     {
-                        strSql = "delete  from Trackhhthdr";
+                        strSql = "delete  from Trackhht_hdr";
                         db.ExecuteSQL(strSql);
-                        strSql = "delete  from Trackhhtlin";
+                        strSql = "delete  from Trackhht_lin";
                         db.ExecuteSQL(strSql);
                     }
                     // This success message is only reached when every selected delete returned

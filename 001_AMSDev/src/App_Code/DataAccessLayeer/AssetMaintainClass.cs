@@ -63,7 +63,7 @@ namespace AMS_Dev.App_Code.DataAccessLayeer
                             "',Loc_desc='" + Escape(Loc_desc) + "',Star_time='" + Escape(Star_time) + "',Use_year='" + Escape(Use_year) + "',Pur_desc='" + Escape(Pur_desc) + "',Sta_desc='" + Escape(Sta_desc) + "',Attn='" + Escape(Attn) +
                             "',Supp_code='" + Escape(Supp_code) + "',ProvisionMonth='" + Escape(ProvisionMonth) + "',AssetCost='" + Escape(AssetCost) + "',LeiJiZheJiu='" + Escape(LeiJiZheJiu) + "',CanZhiLv='" + Escape(CanZhiLv) +
                             "',DanWeiZheJiu='" + Escape(DanWeiZheJiu) + "',YueZheJiuE='" + Escape(YueZheJiuE) + "',JingZhi='" + Escape(JingZhi) + "',JingCanZhi='" + Escape(JingCanZhi) + "',JingE='" + Escape(JingE) + "',JianZhiZhunBei='" + Escape(JianZhiZhunBei) +
-                            "',Remark='" + Escape(Remark) + "' From Asset where  Asset_code='" + Escape(Asset_code) + "'";
+                            "',Remark='" + Escape(Remark) + "' where  Asset_code='" + Escape(Asset_code) + "'";
 
                db.ExecuteSQL(strSql);
            }

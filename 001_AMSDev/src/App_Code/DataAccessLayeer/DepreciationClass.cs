@@ -116,11 +116,11 @@ namespace AMS_Dev.App_Code.DataAccessLayeer
             {
                 if (str != "")
                 {
-                    str = str + " and Asset_des ='" + EscapeSql(Asset_desc) + "'";
+                    str = str + " and Asset_desc ='" + EscapeSql(Asset_desc) + "'";
                 }
                 else
                 {
-                    str = " where Asset_des ='" + EscapeSql(Asset_desc) + "'";
+                    str = " where Asset_desc ='" + EscapeSql(Asset_desc) + "'";
                 }
             }
             if (!string.IsNullOrEmpty(Asset_style))

@@ -1,7 +1,6 @@
 using System;
 using System.Linq;
 using System.Data;
-using App_Code.Others;
 
 namespace AMS_Dev.App_Code.DataAccessLayeer
 {

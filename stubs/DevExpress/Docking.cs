@@ -1,0 +1,99 @@
+// Stand-in for DevExpress DevExpress.XtraBars.Docking: plain WinForms replacement written from
+// this program's callers; not the vendor's library. A DockPanel is a Panel docked to a side of the
+// form, with a caption strip on top and its ControlContainer filling the rest.
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Drawing;
+using System.Windows.Forms;
+using DevExpress.Utils;
+
+namespace DevExpress.XtraBars.Docking
+{
+    public enum DockingStyle { Float, Top, Bottom, Left, Right, Fill }
+    public enum DockVisibility { Visible, Hidden, AutoHide }
+
+    public partial class DockManager : Component, ISupportInitialize
+    {
+        Control form;
+        public DockManager() { RootPanels.Added = Attach; }
+        public DockManager(IContainer container) : this() { container?.Add(this); }
+
+        public ItemList<DockPanel> RootPanels { get; } = new ItemList<DockPanel>();
+        public List<string> TopZIndexControls { get; } = new List<string>();
+        public Control Form
+        {
+            get { return form; }
+            set { form = value; foreach (var p in RootPanels) Attach(p); }
+        }
+        public DockPanel AddPanel(DockingStyle dock)
+        {
+            var p = new DockPanel { Dock = dock };
+            RootPanels.Add(p);
+            return p;
+        }
+        public void BeginInit() { }
+        public void EndInit() { foreach (var p in RootPanels) Attach(p); }
+
+        // A root panel that no designer line put on the form goes on the form.
+        void Attach(DockPanel p)
+        {
+            p.Manager = this;
+            if (form != null && p.Parent == null) form.Controls.Add(p);
+        }
+    }
+
+    public partial class DockPanelOptions
+    {
+        public bool ShowCloseButton { get; set; } = true;
+        public bool ShowMaximizeButton { get; set; } = true;
+        public bool ShowAutoHideButton { get; set; } = true;
+        public bool AllowFloating { get; set; } = true;
+        public bool FloatOnDblClick { get; set; } = true;
+    }
+
+    public partial class DockPanel : Panel
+    {
+        readonly Label caption = new Label
+        {
+            Dock = DockStyle.Top, Height = 22, TextAlign = ContentAlignment.MiddleLeft,
+            BackColor = SystemColors.ActiveCaption, ForeColor = SystemColors.ActiveCaptionText
+        };
+        DockingStyle dock = DockingStyle.Float;
+        DockVisibility visibility;
+
+        public DockPanel() { Controls.Add(caption); Size = new Size(200, 200); }
+        public DockManager Manager { get; internal set; }
+        public Guid ID { get; set; } = Guid.NewGuid();
+        public Size OriginalSize { get; set; }
+        public Size FloatSize { get; set; }
+        public Point FloatLocation { get; set; }
+        public DockingStyle SavedDock { get; set; }
+        public int SavedIndex { get; set; }
+        public DockPanelOptions Options { get; } = new DockPanelOptions();
+        public Label CaptionLabel { get { return caption; } }
+        public ControlContainer ControlContainer { get { foreach (Control c in Controls) if (c is ControlContainer) return (ControlContainer)c; return null; } }
+
+        public new DockingStyle Dock
+        {
+            get { return dock; }
+            set
+            {
+                dock = value;
+                base.Dock = value == DockingStyle.Top ? DockStyle.Top : value == DockingStyle.Bottom ? DockStyle.Bottom
+                    : value == DockingStyle.Left ? DockStyle.Left : value == DockingStyle.Right ? DockStyle.Right
+                    : value == DockingStyle.Fill ? DockStyle.Fill : DockStyle.None;
+            }
+        }
+        public DockVisibility Visibility { get { return visibility; } set { visibility = value; Visible = value != DockVisibility.Hidden; } }
+        public override string Text { get { return base.Text; } set { base.Text = value; caption.Text = value; } }
+
+        protected override void OnControlAdded(ControlEventArgs e)
+        {
+            base.OnControlAdded(e);
+            if (e.Control is ControlContainer) { e.Control.Dock = DockStyle.Fill; e.Control.BringToFront(); }
+        }
+    }
+
+    public partial class ControlContainer : Panel { }
+}

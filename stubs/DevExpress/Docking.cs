@@ -16,6 +16,7 @@ namespace DevExpress.XtraBars.Docking
     public partial class DockManager : Component, ISupportInitialize
     {
         Control form;
+        int init;
         public DockManager() { RootPanels.Added = Attach; }
         public DockManager(IContainer container) : this() { container?.Add(this); }
 
@@ -32,14 +33,19 @@ namespace DevExpress.XtraBars.Docking
             RootPanels.Add(p);
             return p;
         }
-        public void BeginInit() { }
-        public void EndInit() { foreach (var p in RootPanels) Attach(p); }
+        public void BeginInit() { init++; }
+        public void EndInit() { if (--init <= 0) { init = 0; foreach (var p in RootPanels) Attach(p); } }
 
-        // A root panel that no designer line put on the form goes on the form.
+        // A root panel that no designer line put on the form goes on the form, docked after the
+        // bars and before the other controls.
         void Attach(DockPanel p)
         {
             p.Manager = this;
-            if (form != null && p.Parent == null) form.Controls.Add(p);
+            if (form == null || p.Parent != null || init > 0) return;
+            form.Controls.Add(p);
+            int i = form.Controls.Count - 1;
+            foreach (Control c in form.Controls) if (c is BarDockControl || c is ToolStrip) i = Math.Min(i, form.Controls.GetChildIndex(c));
+            form.Controls.SetChildIndex(p, i);
         }
     }
 

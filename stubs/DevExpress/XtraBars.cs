@@ -214,6 +214,7 @@ namespace DevExpress.XtraBars
             int s = 0;
             foreach (Control c in Controls) s += Dock == DockStyle.Left || Dock == DockStyle.Right ? c.Width : c.Height;
             if (Dock == DockStyle.Left || Dock == DockStyle.Right) Width = s; else Height = s;
+            Visible = s > 0;
         }
     }
 

@@ -1,0 +1,87 @@
+using System;
+using System.Collections.Generic;
+using System.Reflection;
+using System.Windows.Forms;
+
+namespace AMS_Dev.Tests
+{
+    /// <summary>
+    /// Drives the program's windows as a user would (under Xvfb): hosts a screen in a shown form,
+    /// finds its controls by name, and answers the message boxes and dialogs that an action opens.
+    /// </summary>
+    static class Ui
+    {
+        /// <summary>Shows the screen in a form of its own, so its bindings and handles exist.</summary>
+        public static Form Host(Control screen)
+        {
+            Form form = screen as Form ?? new Form { Width = 1200, Height = 800 };
+            if (form != screen)
+            {
+                screen.Dock = DockStyle.Fill;
+                form.Controls.Add(screen);
+            }
+            form.Show();
+            Application.DoEvents();
+            return form;
+        }
+
+        public static T Find<T>(Control root, string name) where T : Control
+        {
+            Control[] found = root.Controls.Find(name, true);
+            if (found.Length == 0) throw new ArgumentException("no control " + name);
+            return (T)found[0];
+        }
+
+        /// <summary>Sets a control's text as typing would.</summary>
+        public static void Type(Control root, string name, string text)
+        {
+            Find<Control>(root, name).Text = text;
+        }
+
+        /// <summary>Clicks a button and returns the texts of the message boxes it showed.</summary>
+        public static List<string> Click(Control root, string name, DialogResult answer = DialogResult.Yes, Action<Form> onDialog = null)
+        {
+            return Run(() => Find<Button>(root, name).PerformClick(), answer, onDialog);
+        }
+
+        /// <summary>
+        /// Runs the action; each message box shown meanwhile is answered with <paramref name="answer"/>
+        /// and its text returned; any other modal dialog is handed once to <paramref name="onDialog"/>,
+        /// or closed when there is none.
+        /// </summary>
+        public static List<string> Run(Action action, DialogResult answer = DialogResult.Yes, Action<Form> onDialog = null)
+        {
+            List<string> messages = new List<string>();
+            HashSet<Form> handled = new HashSet<Form>();
+            Timer timer = new Timer { Interval = 50 };
+            timer.Tick += delegate
+            {
+                foreach (Form f in new List<Form>(OpenForms()))
+                {
+                    if (!f.Modal || !f.Visible || handled.Contains(f)) continue;
+                    FieldInfo text = f.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
+                    if (text != null)
+                    {
+                        messages.Add((string)text.GetValue(f));
+                        f.DialogResult = answer;
+                        f.Close();
+                        return;
+                    }
+                    handled.Add(f);
+                    if (onDialog != null) onDialog(f); else f.Close();
+                    return;
+                }
+            };
+            timer.Start();
+            try { action(); }
+            finally { timer.Stop(); timer.Dispose(); }
+            Application.DoEvents();
+            return messages;
+        }
+
+        private static IEnumerable<Form> OpenForms()
+        {
+            foreach (Form f in Application.OpenForms) yield return f;
+        }
+    }
+}

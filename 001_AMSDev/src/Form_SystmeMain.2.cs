@@ -20,7 +20,6 @@ namespace AMS_Dev
 {
     public partial class Form_SystmeMain : System.Windows.Forms.Form
     {
-        private System.ComponentModel.IContainer components = null;
         private DataBase db = new DataBase();
         /// <summary>
         /// The user name, role code and account are copied from PublicBase when the form is built.

@@ -60,6 +60,7 @@ namespace DevExpress.XtraNavBar
     {
         bool visible = true;
         internal NavBarLinkLabel label;
+        internal PictureBox icon;
 
         public NavBarItemLink(NavBarItem item) { Item = item; item?.links.Add(this); }
         public NavBarItem Item { get; }
@@ -117,7 +118,6 @@ namespace DevExpress.XtraNavBar
             Link = link;
             AutoSize = false;
             TextAlign = ContentAlignment.MiddleLeft;
-            ImageAlign = ContentAlignment.MiddleLeft;
             LinkBehavior = LinkBehavior.HoverUnderline;
             LinkClicked += (s, e) => Link.PerformClick();
         }
@@ -180,10 +180,18 @@ namespace DevExpress.XtraNavBar
                         if (!l.Visible || l.Item == null || !l.Item.Visible) continue;
                         var c = l.label ?? (l.label = new NavBarLinkLabel(l));
                         c.Text = l.Item.Caption;
-                        c.Image = l.Item.SmallImage;
-                        c.Padding = new Padding(c.Image != null ? c.Image.Width + 4 : 0, 0, 0, 0);
                         c.Enabled = l.Item.Enabled;
-                        Place(c, 14, ref y, w, 22, keep);
+                        int x = 14;
+                        if (l.Item.SmallImage != null)
+                        {
+                            var pb = l.icon ?? (l.icon = new PictureBox { SizeMode = PictureBoxSizeMode.Zoom });
+                            pb.Image = l.Item.SmallImage;
+                            pb.SetBounds(x, y + 3, 16, 16);
+                            if (pb.Parent != this) Controls.Add(pb);
+                            keep.Add(pb);
+                            x += 20;
+                        }
+                        Place(c, x, ref y, w, 22, keep);
                     }
                     y += 4;
                 }

@@ -4,9 +4,7 @@ using AMS_Dev.App_Code.DataAccessLayeer;
 
 namespace AMS_Dev.BasicManagement
 {
-    /// <summary>
-    /// 资产分类管理（AssetSortClass）
-    /// </summary>
+    // 资产分类管理（AssetSortClass）
     public partial class UC_AssetClass : UC_BasicBase
     {
         public UC_AssetClass()

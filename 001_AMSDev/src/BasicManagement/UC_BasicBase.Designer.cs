@@ -29,9 +29,6 @@ namespace AMS_Dev.BasicManagement
             this.panelControl1.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.dataGridView1)).BeginInit();
             this.SuspendLayout();
-            // 
-            // groupBox1
-            // 
             this.groupBox1.Controls.Add(this.lbl_Code);
             this.groupBox1.Controls.Add(this.Txt_Code);
             this.groupBox1.Controls.Add(this.lbl_Name);
@@ -43,37 +40,22 @@ namespace AMS_Dev.BasicManagement
             this.groupBox1.TabIndex = 0;
             this.groupBox1.TabStop = false;
             this.groupBox1.Text = "基本信息";
-            // 
-            // lbl_Code
-            // 
             this.lbl_Code.Location = new System.Drawing.Point(15, 28);
             this.lbl_Code.Name = "lbl_Code";
             this.lbl_Code.TabIndex = 0;
             this.lbl_Code.Text = "编码：";
-            // 
-            // Txt_Code
-            // 
             this.Txt_Code.Location = new System.Drawing.Point(120, 25);
             this.Txt_Code.Name = "Txt_Code";
             this.Txt_Code.Size = new System.Drawing.Size(140, 21);
             this.Txt_Code.TabIndex = 1;
-            // 
-            // lbl_Name
-            // 
             this.lbl_Name.Location = new System.Drawing.Point(285, 28);
             this.lbl_Name.Name = "lbl_Name";
             this.lbl_Name.TabIndex = 2;
             this.lbl_Name.Text = "名称：";
-            // 
-            // Txt_Name
-            // 
             this.Txt_Name.Location = new System.Drawing.Point(390, 25);
             this.Txt_Name.Name = "Txt_Name";
             this.Txt_Name.Size = new System.Drawing.Size(140, 21);
             this.Txt_Name.TabIndex = 3;
-            // 
-            // panelControl1
-            // 
             this.panelControl1.Controls.Add(this.Btn_Add);
             this.panelControl1.Controls.Add(this.Btn_Edit);
             this.panelControl1.Controls.Add(this.Btn_Delete);
@@ -82,38 +64,25 @@ namespace AMS_Dev.BasicManagement
             this.panelControl1.Name = "panelControl1";
             this.panelControl1.Size = new System.Drawing.Size(820, 40);
             this.panelControl1.TabIndex = 1;
-            // 
-            // Btn_Add
-            // 
             this.Btn_Add.Location = new System.Drawing.Point(120, 7);
             this.Btn_Add.Name = "Btn_Add";
             this.Btn_Add.Size = new System.Drawing.Size(75, 25);
             this.Btn_Add.TabIndex = 0;
             this.Btn_Add.Text = "新增";
             this.Btn_Add.Click += new System.EventHandler(this.Btn_Add_Click);
-            // 
-            // Btn_Edit
-            // 
             this.Btn_Edit.Location = new System.Drawing.Point(210, 7);
             this.Btn_Edit.Name = "Btn_Edit";
             this.Btn_Edit.Size = new System.Drawing.Size(75, 25);
             this.Btn_Edit.TabIndex = 1;
             this.Btn_Edit.Text = "修改";
             this.Btn_Edit.Click += new System.EventHandler(this.Btn_Edit_Click);
-            // 
-            // Btn_Delete
-            // 
             this.Btn_Delete.Location = new System.Drawing.Point(300, 7);
             this.Btn_Delete.Name = "Btn_Delete";
             this.Btn_Delete.Size = new System.Drawing.Size(75, 25);
             this.Btn_Delete.TabIndex = 2;
             this.Btn_Delete.Text = "删除";
             this.Btn_Delete.Click += new System.EventHandler(this.Btn_Delete_Click);
-            // 
-            // dataGridView1
-            // 
             this.dataGridView1.AllowUserToAddRows = false;
-            this.dataGridView1.AllowUserToDeleteRows = false;
             this.dataGridView1.AutoSizeColumnsMode = System.Windows.Forms.DataGridViewAutoSizeColumnsMode.Fill;
             this.dataGridView1.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dataGridView1.Location = new System.Drawing.Point(0, 100);
@@ -125,9 +94,6 @@ namespace AMS_Dev.BasicManagement
             this.dataGridView1.Size = new System.Drawing.Size(820, 400);
             this.dataGridView1.TabIndex = 2;
             this.dataGridView1.CurrentCellChanged += new System.EventHandler(this.dataGridView1_CurrentCellChanged);
-            // 
-            // UC_BasicBase
-            // 
             this.Controls.Add(this.dataGridView1);
             this.Controls.Add(this.panelControl1);
             this.Controls.Add(this.groupBox1);

@@ -119,43 +119,33 @@ namespace AMS_Dev.BasicManagement
 
         private void Btn_Add_Click(object sender, EventArgs e)
         {
-            try
-            {
-                string[] v = Values();
-                if (!Check(v)) return;
-                if (FindRow(v[0]).Rows.Count > 0)
-                {
-                    MessageBox.Show(CodeCaption + "已存在");
-                    return;
-                }
-                AddRow(v);
-                RefreshList(v[0]);
-                MessageBox.Show("保存成功");
-            }
-            catch (Exception ex)
-            {
-                MessageBox.Show("保存失败" + ex.Message);
-            }
+            Save(true);
         }
 
         private void Btn_Edit_Click(object sender, EventArgs e)
+        {
+            Save(false);
+        }
+
+        //新增（编码不得已存在）或修改（编码必须存在）
+        private void Save(bool isNew)
         {
             try
             {
                 string[] v = Values();
                 if (!Check(v)) return;
-                if (FindRow(v[0]).Rows.Count == 0)
+                if ((FindRow(v[0]).Rows.Count > 0) == isNew)
                 {
-                    MessageBox.Show(CodeCaption + "不存在");
+                    MessageBox.Show(CodeCaption + (isNew ? "已存在" : "不存在"));
                     return;
                 }
-                UpdateRow(v);
+                if (isNew) AddRow(v); else UpdateRow(v);
                 RefreshList(v[0]);
-                MessageBox.Show("修改成功");
+                MessageBox.Show(isNew ? "保存成功" : "修改成功");
             }
             catch (Exception ex)
             {
-                MessageBox.Show("修改失败" + ex.Message);
+                MessageBox.Show((isNew ? "保存失败" : "修改失败") + ex.Message);
             }
         }
 

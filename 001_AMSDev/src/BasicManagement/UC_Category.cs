@@ -4,9 +4,7 @@ using AMS_Dev.App_Code.DataAccessLayeer;
 
 namespace AMS_Dev.BasicManagement
 {
-    /// <summary>
-    /// 资产类别管理（CategoryClass）
-    /// </summary>
+    // 资产类别管理（CategoryClass）
     public partial class UC_Category : UC_BasicBase
     {
         public UC_Category()

@@ -2,17 +2,6 @@ namespace AMS_Dev.BasicManagement
 {
     partial class UC_Company
     {
-        private System.ComponentModel.IContainer components = null;
-
-        protected override void Dispose(bool disposing)
-        {
-            if (disposing && (components != null))
-            {
-                components.Dispose();
-            }
-            base.Dispose(disposing);
-        }
-
         private void InitializeComponent()
         {
             this.lbl_Contact = new DevExpress.XtraEditors.LabelControl();
@@ -29,9 +18,6 @@ namespace AMS_Dev.BasicManagement
             this.Txt_Address = new DevExpress.XtraEditors.TextEdit();
             this.groupBox1.SuspendLayout();
             this.SuspendLayout();
-            // 
-            // groupBox1
-            // 
             this.groupBox1.Controls.Add(this.lbl_Contact);
             this.groupBox1.Controls.Add(this.Txt_Contact);
             this.groupBox1.Controls.Add(this.lbl_Post);
@@ -46,98 +32,50 @@ namespace AMS_Dev.BasicManagement
             this.groupBox1.Controls.Add(this.Txt_Address);
             this.groupBox1.Size = new System.Drawing.Size(820, 120);
             this.groupBox1.Text = "机构信息";
-            // 
-            // lbl_Code, lbl_Name
-            // 
             this.lbl_Code.Text = "公司编码：";
             this.lbl_Name.Text = "公司名称：";
-            // 
-            // lbl_Contact
-            // 
             this.lbl_Contact.Location = new System.Drawing.Point(555, 28);
             this.lbl_Contact.Name = "lbl_Contact";
-            this.lbl_Contact.TabIndex = 4;
             this.lbl_Contact.Text = "联系人：";
-            // 
-            // Txt_Contact
-            // 
             this.Txt_Contact.Location = new System.Drawing.Point(660, 25);
             this.Txt_Contact.Name = "Txt_Contact";
             this.Txt_Contact.Size = new System.Drawing.Size(140, 21);
             this.Txt_Contact.TabIndex = 5;
-            // 
-            // lbl_Post
-            // 
             this.lbl_Post.Location = new System.Drawing.Point(15, 58);
             this.lbl_Post.Name = "lbl_Post";
-            this.lbl_Post.TabIndex = 6;
             this.lbl_Post.Text = "联系人职位：";
-            // 
-            // Txt_Post
-            // 
             this.Txt_Post.Location = new System.Drawing.Point(120, 55);
             this.Txt_Post.Name = "Txt_Post";
             this.Txt_Post.Size = new System.Drawing.Size(140, 21);
             this.Txt_Post.TabIndex = 7;
-            // 
-            // lbl_Fax
-            // 
             this.lbl_Fax.Location = new System.Drawing.Point(285, 58);
             this.lbl_Fax.Name = "lbl_Fax";
-            this.lbl_Fax.TabIndex = 8;
             this.lbl_Fax.Text = "传真：";
-            // 
-            // Txt_Fax
-            // 
             this.Txt_Fax.Location = new System.Drawing.Point(390, 55);
             this.Txt_Fax.Name = "Txt_Fax";
             this.Txt_Fax.Size = new System.Drawing.Size(140, 21);
             this.Txt_Fax.TabIndex = 9;
-            // 
-            // lbl_Email
-            // 
             this.lbl_Email.Location = new System.Drawing.Point(555, 58);
             this.lbl_Email.Name = "lbl_Email";
-            this.lbl_Email.TabIndex = 10;
             this.lbl_Email.Text = "邮箱：";
-            // 
-            // Txt_Email
-            // 
             this.Txt_Email.Location = new System.Drawing.Point(660, 55);
             this.Txt_Email.Name = "Txt_Email";
             this.Txt_Email.Size = new System.Drawing.Size(140, 21);
             this.Txt_Email.TabIndex = 11;
-            // 
-            // lbl_Website
-            // 
             this.lbl_Website.Location = new System.Drawing.Point(15, 88);
             this.lbl_Website.Name = "lbl_Website";
-            this.lbl_Website.TabIndex = 12;
             this.lbl_Website.Text = "网址：";
-            // 
-            // Txt_Website
-            // 
             this.Txt_Website.Location = new System.Drawing.Point(120, 85);
             this.Txt_Website.Name = "Txt_Website";
             this.Txt_Website.Size = new System.Drawing.Size(140, 21);
             this.Txt_Website.TabIndex = 13;
-            // 
-            // lbl_Address
-            // 
             this.lbl_Address.Location = new System.Drawing.Point(285, 88);
             this.lbl_Address.Name = "lbl_Address";
-            this.lbl_Address.TabIndex = 14;
             this.lbl_Address.Text = "地址：";
-            // 
-            // Txt_Address
-            // 
             this.Txt_Address.Location = new System.Drawing.Point(390, 85);
             this.Txt_Address.Name = "Txt_Address";
             this.Txt_Address.Size = new System.Drawing.Size(140, 21);
             this.Txt_Address.TabIndex = 15;
-            // 
-            // UC_Company
-            // 
             this.Name = "UC_Company";
             this.groupBox1.ResumeLayout(false);
             this.groupBox1.PerformLayout();

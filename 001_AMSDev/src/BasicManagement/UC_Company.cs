@@ -4,9 +4,7 @@ using AMS_Dev.App_Code.DataAccessLayeer;
 
 namespace AMS_Dev.BasicManagement
 {
-    /// <summary>
-    /// 机构管理（CompanyClass）
-    /// </summary>
+    // 机构管理（CompanyClass）
     public partial class UC_Company : UC_BasicBase
     {
         public UC_Company()

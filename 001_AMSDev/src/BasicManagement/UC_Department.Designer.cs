@@ -2,17 +2,6 @@ namespace AMS_Dev.BasicManagement
 {
     partial class UC_Department
     {
-        private System.ComponentModel.IContainer components = null;
-
-        protected override void Dispose(bool disposing)
-        {
-            if (disposing && (components != null))
-            {
-                components.Dispose();
-            }
-            base.Dispose(disposing);
-        }
-
         private void InitializeComponent()
         {
             this.lbl_Comp_code = new DevExpress.XtraEditors.LabelControl();
@@ -21,52 +10,29 @@ namespace AMS_Dev.BasicManagement
             this.Txt_Remark = new DevExpress.XtraEditors.TextEdit();
             this.groupBox1.SuspendLayout();
             this.SuspendLayout();
-            // 
-            // groupBox1
-            // 
             this.groupBox1.Controls.Add(this.lbl_Comp_code);
             this.groupBox1.Controls.Add(this.Txt_Comp_code);
             this.groupBox1.Controls.Add(this.lbl_Remark);
             this.groupBox1.Controls.Add(this.Txt_Remark);
             this.groupBox1.Size = new System.Drawing.Size(820, 90);
             this.groupBox1.Text = "部门信息";
-            // 
-            // lbl_Code, lbl_Name
-            // 
             this.lbl_Code.Text = "部门编号：";
             this.lbl_Name.Text = "部门名称：";
-            // 
-            // lbl_Comp_code
-            // 
             this.lbl_Comp_code.Location = new System.Drawing.Point(555, 28);
             this.lbl_Comp_code.Name = "lbl_Comp_code";
-            this.lbl_Comp_code.TabIndex = 4;
             this.lbl_Comp_code.Text = "所属公司：";
-            // 
-            // Txt_Comp_code
-            // 
             this.Txt_Comp_code.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.Txt_Comp_code.Location = new System.Drawing.Point(660, 25);
             this.Txt_Comp_code.Name = "Txt_Comp_code";
             this.Txt_Comp_code.Size = new System.Drawing.Size(140, 21);
             this.Txt_Comp_code.TabIndex = 5;
-            // 
-            // lbl_Remark
-            // 
             this.lbl_Remark.Location = new System.Drawing.Point(15, 58);
             this.lbl_Remark.Name = "lbl_Remark";
-            this.lbl_Remark.TabIndex = 6;
             this.lbl_Remark.Text = "说明：";
-            // 
-            // Txt_Remark
-            // 
             this.Txt_Remark.Location = new System.Drawing.Point(120, 55);
             this.Txt_Remark.Name = "Txt_Remark";
             this.Txt_Remark.Size = new System.Drawing.Size(140, 21);
             this.Txt_Remark.TabIndex = 7;
-            // 
-            // UC_Department
-            // 
             this.Name = "UC_Department";
             this.groupBox1.ResumeLayout(false);
             this.groupBox1.PerformLayout();

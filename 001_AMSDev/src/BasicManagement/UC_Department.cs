@@ -4,9 +4,7 @@ using AMS_Dev.App_Code.DataAccessLayeer;
 
 namespace AMS_Dev.BasicManagement
 {
-    /// <summary>
-    /// 部门管理（DepartmentClass）
-    /// </summary>
+    // 部门管理（DepartmentClass）
     public partial class UC_Department : UC_BasicBase
     {
         public UC_Department()

@@ -2,17 +2,6 @@ namespace AMS_Dev.BasicManagement
 {
     partial class UC_Employee
     {
-        private System.ComponentModel.IContainer components = null;
-
-        protected override void Dispose(bool disposing)
-        {
-            if (disposing && (components != null))
-            {
-                components.Dispose();
-            }
-            base.Dispose(disposing);
-        }
-
         private void InitializeComponent()
         {
             this.lbl_Dept_code = new DevExpress.XtraEditors.LabelControl();
@@ -29,9 +18,6 @@ namespace AMS_Dev.BasicManagement
             this.Txt_Mobile = new DevExpress.XtraEditors.TextEdit();
             this.groupBox1.SuspendLayout();
             this.SuspendLayout();
-            // 
-            // groupBox1
-            // 
             this.groupBox1.Controls.Add(this.lbl_Dept_code);
             this.groupBox1.Controls.Add(this.Txt_Dept_code);
             this.groupBox1.Controls.Add(this.lbl_Comp_code);
@@ -46,100 +32,52 @@ namespace AMS_Dev.BasicManagement
             this.groupBox1.Controls.Add(this.Txt_Mobile);
             this.groupBox1.Size = new System.Drawing.Size(820, 120);
             this.groupBox1.Text = "保管人信息";
-            // 
-            // lbl_Code, lbl_Name
-            // 
             this.lbl_Code.Text = "保管人编码：";
             this.lbl_Name.Text = "保管人姓名：";
-            // 
-            // lbl_Dept_code
-            // 
             this.lbl_Dept_code.Location = new System.Drawing.Point(555, 28);
             this.lbl_Dept_code.Name = "lbl_Dept_code";
-            this.lbl_Dept_code.TabIndex = 4;
             this.lbl_Dept_code.Text = "隶属部门：";
-            // 
-            // Txt_Dept_code
-            // 
             this.Txt_Dept_code.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.Txt_Dept_code.Location = new System.Drawing.Point(660, 25);
             this.Txt_Dept_code.Name = "Txt_Dept_code";
             this.Txt_Dept_code.Size = new System.Drawing.Size(140, 21);
             this.Txt_Dept_code.TabIndex = 5;
-            // 
-            // lbl_Comp_code
-            // 
             this.lbl_Comp_code.Location = new System.Drawing.Point(15, 58);
             this.lbl_Comp_code.Name = "lbl_Comp_code";
-            this.lbl_Comp_code.TabIndex = 6;
             this.lbl_Comp_code.Text = "隶属机构：";
-            // 
-            // Txt_Comp_code
-            // 
             this.Txt_Comp_code.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.Txt_Comp_code.Location = new System.Drawing.Point(120, 55);
             this.Txt_Comp_code.Name = "Txt_Comp_code";
             this.Txt_Comp_code.Size = new System.Drawing.Size(140, 21);
             this.Txt_Comp_code.TabIndex = 7;
-            // 
-            // lbl_Post
-            // 
             this.lbl_Post.Location = new System.Drawing.Point(285, 58);
             this.lbl_Post.Name = "lbl_Post";
-            this.lbl_Post.TabIndex = 8;
             this.lbl_Post.Text = "保管人职位：";
-            // 
-            // Txt_Post
-            // 
             this.Txt_Post.Location = new System.Drawing.Point(390, 55);
             this.Txt_Post.Name = "Txt_Post";
             this.Txt_Post.Size = new System.Drawing.Size(140, 21);
             this.Txt_Post.TabIndex = 9;
-            // 
-            // lbl_Sex
-            // 
             this.lbl_Sex.Location = new System.Drawing.Point(555, 58);
             this.lbl_Sex.Name = "lbl_Sex";
-            this.lbl_Sex.TabIndex = 10;
             this.lbl_Sex.Text = "性别：";
-            // 
-            // Txt_Sex
-            // 
             this.Txt_Sex.Location = new System.Drawing.Point(660, 55);
             this.Txt_Sex.Name = "Txt_Sex";
             this.Txt_Sex.Size = new System.Drawing.Size(140, 21);
             this.Txt_Sex.TabIndex = 11;
-            // 
-            // lbl_Age
-            // 
             this.lbl_Age.Location = new System.Drawing.Point(15, 88);
             this.lbl_Age.Name = "lbl_Age";
-            this.lbl_Age.TabIndex = 12;
             this.lbl_Age.Text = "年龄：";
-            // 
-            // Txt_Age
-            // 
             this.Txt_Age.Location = new System.Drawing.Point(120, 85);
             this.Txt_Age.Name = "Txt_Age";
             this.Txt_Age.Size = new System.Drawing.Size(140, 21);
             this.Txt_Age.TabIndex = 13;
-            // 
-            // lbl_Mobile
-            // 
             this.lbl_Mobile.Location = new System.Drawing.Point(285, 88);
             this.lbl_Mobile.Name = "lbl_Mobile";
-            this.lbl_Mobile.TabIndex = 14;
             this.lbl_Mobile.Text = "联系电话：";
-            // 
-            // Txt_Mobile
-            // 
             this.Txt_Mobile.Location = new System.Drawing.Point(390, 85);
             this.Txt_Mobile.Name = "Txt_Mobile";
             this.Txt_Mobile.Size = new System.Drawing.Size(140, 21);
             this.Txt_Mobile.TabIndex = 15;
-            // 
-            // UC_Employee
-            // 
             this.Name = "UC_Employee";
             this.groupBox1.ResumeLayout(false);
             this.groupBox1.PerformLayout();

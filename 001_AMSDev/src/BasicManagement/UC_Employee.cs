@@ -4,9 +4,7 @@ using AMS_Dev.App_Code.DataAccessLayeer;
 
 namespace AMS_Dev.BasicManagement
 {
-    /// <summary>
-    /// 保管人管理（EmployeeClass）
-    /// </summary>
+    // 保管人管理（EmployeeClass）
     public partial class UC_Employee : UC_BasicBase
     {
         public UC_Employee()

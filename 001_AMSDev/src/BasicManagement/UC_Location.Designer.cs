@@ -2,52 +2,25 @@ namespace AMS_Dev.BasicManagement
 {
     partial class UC_Location
     {
-        private System.ComponentModel.IContainer components = null;
-
-        protected override void Dispose(bool disposing)
-        {
-            if (disposing && (components != null))
-            {
-                components.Dispose();
-            }
-            base.Dispose(disposing);
-        }
-
         private void InitializeComponent()
         {
             this.lbl_Dept_code = new DevExpress.XtraEditors.LabelControl();
             this.Txt_Dept_code = new System.Windows.Forms.ComboBox();
             this.groupBox1.SuspendLayout();
             this.SuspendLayout();
-            // 
-            // groupBox1
-            // 
             this.groupBox1.Controls.Add(this.lbl_Dept_code);
             this.groupBox1.Controls.Add(this.Txt_Dept_code);
             this.groupBox1.Text = "存放位置信息";
-            // 
-            // lbl_Code, lbl_Name
-            // 
             this.lbl_Code.Text = "存放地编号：";
             this.lbl_Name.Text = "存放地名称：";
-            // 
-            // lbl_Dept_code
-            // 
             this.lbl_Dept_code.Location = new System.Drawing.Point(555, 28);
             this.lbl_Dept_code.Name = "lbl_Dept_code";
-            this.lbl_Dept_code.TabIndex = 4;
             this.lbl_Dept_code.Text = "隶属部门：";
-            // 
-            // Txt_Dept_code
-            // 
             this.Txt_Dept_code.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.Txt_Dept_code.Location = new System.Drawing.Point(660, 25);
             this.Txt_Dept_code.Name = "Txt_Dept_code";
             this.Txt_Dept_code.Size = new System.Drawing.Size(140, 21);
             this.Txt_Dept_code.TabIndex = 5;
-            // 
-            // UC_Location
-            // 
             this.Name = "UC_Location";
             this.groupBox1.ResumeLayout(false);
             this.groupBox1.PerformLayout();

@@ -4,9 +4,7 @@ using AMS_Dev.App_Code.DataAccessLayeer;
 
 namespace AMS_Dev.BasicManagement
 {
-    /// <summary>
-    /// 存放位置管理（LocationClass）
-    /// </summary>
+    // 存放位置管理（LocationClass）
     public partial class UC_Location : UC_BasicBase
     {
         public UC_Location()

@@ -4,9 +4,7 @@ using AMS_Dev.App_Code.DataAccessLayeer;
 
 namespace AMS_Dev.BasicManagement
 {
-    /// <summary>
-    /// 资产性质管理（NatureClass）
-    /// </summary>
+    // 资产性质管理（NatureClass）
     public partial class UC_Property : UC_BasicBase
     {
         public UC_Property()

@@ -4,9 +4,7 @@ using AMS_Dev.App_Code.DataAccessLayeer;
 
 namespace AMS_Dev.BasicManagement
 {
-    /// <summary>
-    /// 购置方式管理（PurchaseClass）
-    /// </summary>
+    // 购置方式管理（PurchaseClass）
     public partial class UC_Purchase : UC_BasicBase
     {
         public UC_Purchase()

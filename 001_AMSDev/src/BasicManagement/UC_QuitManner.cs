@@ -4,9 +4,7 @@ using AMS_Dev.App_Code.DataAccessLayeer;
 
 namespace AMS_Dev.BasicManagement
 {
-    /// <summary>
-    /// 退出方式管理（QuitMannerClass）
-    /// </summary>
+    // 退出方式管理（QuitMannerClass）
     public partial class UC_QuitManner : UC_BasicBase
     {
         public UC_QuitManner()

@@ -4,9 +4,7 @@ using AMS_Dev.App_Code.DataAccessLayeer;
 
 namespace AMS_Dev.BasicManagement
 {
-    /// <summary>
-    /// 资产状态管理（StatusClass）
-    /// </summary>
+    // 资产状态管理（StatusClass）
     public partial class UC_Status : UC_BasicBase
     {
         public UC_Status()

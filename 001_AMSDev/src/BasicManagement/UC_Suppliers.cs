@@ -4,9 +4,7 @@ using AMS_Dev.App_Code.DataAccessLayeer;
 
 namespace AMS_Dev.BasicManagement
 {
-    /// <summary>
-    /// 供应商管理（SuppliersClass）
-    /// </summary>
+    // 供应商管理（SuppliersClass）
     public partial class UC_Suppliers : UC_BasicBase
     {
         public UC_Suppliers()

@@ -18,9 +18,7 @@ namespace AMS_Dev.App_Code.DataAccessLayeer
             return new OleDbParameter("?", (object)(value ?? string.Empty));
         }
 
-        /// <summary>
-        /// 获取全部资产类别（scbj='0'）
-        /// </summary>
+        //获取全部资产类别（scbj='0'）
         public static DataTable GetList()
         {
             try
@@ -33,9 +31,7 @@ namespace AMS_Dev.App_Code.DataAccessLayeer
             }
         }
 
-        /// <summary>
-        /// 根据编码获取资产类别
-        /// </summary>
+        //根据编码获取资产类别
         public static DataTable GetList(string Cate_code)
         {
             try
@@ -48,9 +44,7 @@ namespace AMS_Dev.App_Code.DataAccessLayeer
             }
         }
 
-        /// <summary>
-        /// 删除资产类别
-        /// </summary>
+        //删除资产类别
         public static void Delete(string Cate_code)
         {
             try
@@ -63,9 +57,7 @@ namespace AMS_Dev.App_Code.DataAccessLayeer
             }
         }
 
-        /// <summary>
-        /// 添加新的资产类别
-        /// </summary>
+        //添加新的资产类别
         public static void Add(string Cate_code, string Cate_desc)
         {
             try
@@ -78,9 +70,7 @@ namespace AMS_Dev.App_Code.DataAccessLayeer
             }
         }
 
-        /// <summary>
-        /// 修改资产类别（编码为主键，不修改）
-        /// </summary>
+        //修改资产类别（编码为主键，不修改）
         public static void Update(string Cate_code, string Cate_desc)
         {
             try

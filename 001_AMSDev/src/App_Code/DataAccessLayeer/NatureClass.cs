@@ -18,9 +18,7 @@ namespace AMS_Dev.App_Code.DataAccessLayeer
             return new OleDbParameter("?", (object)(value ?? string.Empty));
         }
 
-        /// <summary>
-        /// 获取全部资产性质（scbj='0'）
-        /// </summary>
+        //获取全部资产性质（scbj='0'）
         public static DataTable GetList()
         {
             try
@@ -33,9 +31,7 @@ namespace AMS_Dev.App_Code.DataAccessLayeer
             }
         }
 
-        /// <summary>
-        /// 根据编码获取资产性质
-        /// </summary>
+        //根据编码获取资产性质
         public static DataTable GetList(string Nat_code)
         {
             try
@@ -48,9 +44,7 @@ namespace AMS_Dev.App_Code.DataAccessLayeer
             }
         }
 
-        /// <summary>
-        /// 删除资产性质
-        /// </summary>
+        //删除资产性质
         public static void Delete(string Nat_code)
         {
             try
@@ -63,9 +57,7 @@ namespace AMS_Dev.App_Code.DataAccessLayeer
             }
         }
 
-        /// <summary>
-        /// 添加新的资产性质
-        /// </summary>
+        //添加新的资产性质
         public static void Add(string Nat_code, string Nat_desc)
         {
             try
@@ -78,9 +70,7 @@ namespace AMS_Dev.App_Code.DataAccessLayeer
             }
         }
 
-        /// <summary>
-        /// 修改资产性质（编码为主键，不修改）
-        /// </summary>
+        //修改资产性质（编码为主键，不修改）
         public static void Update(string Nat_code, string Nat_desc)
         {
             try

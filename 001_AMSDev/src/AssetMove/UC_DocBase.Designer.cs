@@ -44,7 +44,7 @@ namespace AMS_Dev.AssetMove
             this.groupBox_Hdr.Controls.Add(this.Btn_Search);
             this.groupBox_Hdr.Dock = System.Windows.Forms.DockStyle.Top;
             this.groupBox_Hdr.Name = "groupBox_Hdr";
-            this.groupBox_Hdr.Size = new System.Drawing.Size(1000, 112);
+            this.groupBox_Hdr.Size = new System.Drawing.Size(1000, 94);
             this.groupBox_Hdr.TabIndex = 0;
             this.groupBox_Hdr.TabStop = false;
             this.groupBox_Hdr.Text = "单据信息";

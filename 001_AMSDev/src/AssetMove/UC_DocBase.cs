@@ -41,12 +41,20 @@ namespace AMS_Dev.AssetMove
             {
                 LoadLookups();
                 BindHdr(ListHdr(), null);
-                dataGridView_Asset.DataSource = AssetClass.GetList();
+                BindAssets();
             }
             catch (Exception ex)
             {
                 MessageBox.Show("数据加载失败" + ex.Message);
             }
+        }
+
+        /// <summary>当前帐套的在用资产，编码和名称排在前面便于挑选。</summary>
+        void BindAssets()
+        {
+            dataGridView_Asset.DataSource = AssetClass.GetList();
+            dataGridView_Asset.Columns["资产编码"].DisplayIndex = 0;
+            dataGridView_Asset.Columns["资产名称"].DisplayIndex = 1;
         }
 
         /// <summary>绑定单据列表，选中编号为 code 的单据（没有时选第一行）并显示它。</summary>
@@ -206,7 +214,7 @@ namespace AMS_Dev.AssetMove
                 }
                 AddLine(code, asset);
                 BindHdr(ListHdr(), code);
-                dataGridView_Asset.DataSource = AssetClass.GetList();
+                BindAssets();
                 MessageBox.Show("添加成功");
             }
             catch (Exception ex)
@@ -229,7 +237,7 @@ namespace AMS_Dev.AssetMove
                 if (MessageBox.Show("确定移除资产 " + assetCode + " 吗？", "提示", MessageBoxButtons.YesNo) != DialogResult.Yes) return;
                 RemoveLine(code, assetCode);
                 BindHdr(ListHdr(), code);
-                dataGridView_Asset.DataSource = AssetClass.GetList();
+                BindAssets();
                 MessageBox.Show("移除成功");
             }
             catch (Exception ex)

@@ -361,7 +361,7 @@ namespace AMS_Dev.App_Code.DataAccessLayeer
         {
             try
             {
-                string strSql = @"SELECT Count (Asset_code) as 数量,IIf (Sum(AssetCost) is null ,'0',Sum(AssetCost)) as 资产总值 From AssetMaintain";
+                string strSql = @"SELECT Count (a.Asset_code) as 数量,IIf (Sum(a.AssetCost) is null ,'0',Sum(a.AssetCost)) as 资产总值 From AssetMaintain a,Asset b";
 
                 string strWhere = ReturnStrWhere(Comp_desc, Nat_desc, Cate_desc,
                                         Cla_desc, Asset_code, Asset_desc, Asset_style,

@@ -2,6 +2,7 @@ namespace AMS_Dev.App_Code.DataAccessLayeer
 {
     using System;
     using System.Data;
+    using System.Data.OleDb;
 
     internal class DepreciationClass
     {
@@ -270,6 +271,34 @@ namespace AMS_Dev.App_Code.DataAccessLayeer
             {
                 string str = "Update Asset set Whether='0' where Asset_code='" + EscapeSql(Asset_code) + "'";
                 db.ExecuteSQL(str);
+            }
+            catch (Exception exception)
+            {
+                throw exception;
+            }
+        }
+
+        // 折旧调整：帐套内资产的折旧数据
+        public static DataTable GetList(string Account)
+        {
+            try
+            {
+                string strsql = "SELECT Asset_code as 资产编码,Asset_desc as 资产名称,Use_year as 使用年限,ProvisionMonth as 已计提月份,AssetCost as 本币原值,CanZhiLv as 净残值率,DanWeiZheJiu as 单位折旧,YueZheJiuE as 月折旧额,JingZhi as 净值,JingCanZhi as 净残值,JingE as 净额,JianZhiZhunBei as 减值准备,LeiJiZheJiu as 累计折旧 From Asset where IsQuit='0' and Account=? order by Asset_code";
+                return db.GetDataTable(strsql, new OleDbParameter("@Account", Account));
+            }
+            catch (Exception exception)
+            {
+                throw exception;
+            }
+        }
+
+        // 折旧记录：Depreciation 写入的计提月份、本月折旧、月折旧率、累计折旧、净值
+        public static DataTable GetRecord(string Account)
+        {
+            try
+            {
+                string strsql = "SELECT Asset_code as 资产编码,Asset_desc as 资产名称,Star_time as 开始使用日期,AssetCost as 本币原值,ProvisionMonth as 已计提月份,BenYueZheJiu as 本月折旧,YueZheJiuLv as 月折旧率,LeiJiZheJiu as 累计折旧,JingZhi as 净值 From Asset where IsQuit='0' and Account=? order by Asset_code";
+                return db.GetDataTable(strsql, new OleDbParameter("@Account", Account));
             }
             catch (Exception exception)
             {

@@ -81,6 +81,9 @@ namespace AMS_Dev.Tests
             Assert.Equal(new[] { "P003" }, Codes(f));
             Ui.Click(f, "Btn_ChaYi");
             Assert.Equal(new[] { "P001" }, Codes(f));
+            Form preview = null;
+            Ui.Click(f, "Btn_Print", onDialog: d => { preview = d; d.Close(); });
+            Assert.IsType<PrintPreviewDialog>(preview);
             f.Close();
 
             f = Ui.Host(new UC_SummaryReport());

@@ -51,30 +51,40 @@ namespace AMS_Dev.Tests
         /// </summary>
         public static List<string> Run(Action action, DialogResult answer = DialogResult.Yes, Action<Form> onDialog = null)
         {
+            // A thread-pool timer looks for the dialogs and hands each to the thread that shows it,
+            // so it keeps working inside any modal loop.
             List<string> messages = new List<string>();
             HashSet<Form> handled = new HashSet<Form>();
-            Timer timer = new Timer { Interval = 50 };
-            timer.Tick += delegate
+            System.Threading.Timer timer = new System.Threading.Timer(delegate
             {
-                foreach (Form f in new List<Form>(OpenForms()))
+                lock (handled)
                 {
-                    if (!f.Modal || !f.Visible || handled.Contains(f)) continue;
-                    FieldInfo text = f.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
-                    if (text != null)
+                    Form[] open;
+                    try { open = new List<Form>(OpenForms()).ToArray(); } catch (InvalidOperationException) { return; }
+                    foreach (Form f in open)
                     {
-                        messages.Add((string)text.GetValue(f));
-                        f.DialogResult = answer;
-                        f.Close();
-                        return;
+                        if (!f.Modal || !f.Visible || !f.IsHandleCreated) continue;
+                        // First sight: read the message or hand the dialog over; a dialog still
+                        // open on a later tick is closed again.
+                        bool first = handled.Add(f);
+                        FieldInfo text = f.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
+                        f.BeginInvoke((MethodInvoker)delegate
+                        {
+                            if (!f.Visible) return;
+                            if (text != null)
+                            {
+                                if (first) messages.Add((string)text.GetValue(f));
+                                f.DialogResult = answer;
+                                f.Close();
+                            }
+                            else if (first && onDialog != null) onDialog(f);
+                            else f.Close();
+                        });
                     }
-                    handled.Add(f);
-                    if (onDialog != null) onDialog(f); else f.Close();
-                    return;
                 }
-            };
-            timer.Start();
+            }, null, 100, 100);
             try { action(); }
-            finally { timer.Stop(); timer.Dispose(); }
+            finally { timer.Dispose(); }
             Application.DoEvents();
             return messages;
         }

@@ -10,96 +10,85 @@ using DevExpress.Utils;
 
 namespace DevExpress.XtraBars.Docking
 {
-    public enum DockingStyle { Float, Top, Bottom, Left, Right, Fill }
-    public enum DockVisibility { Visible, Hidden, AutoHide }
+	public enum DockingStyle { Float, Top, Bottom, Left, Right, Fill }
+	public enum DockVisibility { Visible, Hidden, AutoHide }
 
-    public partial class DockManager : Component, ISupportInitialize
-    {
-        Control form;
-        int init;
-        public DockManager() { RootPanels.Added = Attach; }
-        public DockManager(IContainer container) : this() { container?.Add(this); }
+	public partial class DockManager : Component, ISupportInitialize
+	{
+		Control form;
+		int init;
+		public DockManager() => RootPanels.Added = Attach;
+		public DockManager(IContainer container) : this() => container?.Add(this);
 
-        public ItemList<DockPanel> RootPanels { get; } = new ItemList<DockPanel>();
-        public List<string> TopZIndexControls { get; } = new List<string>();
-        public Control Form
-        {
-            get { return form; }
-            set { form = value; foreach (var p in RootPanels) Attach(p); }
-        }
-        public DockPanel AddPanel(DockingStyle dock)
-        {
-            var p = new DockPanel { Dock = dock };
-            RootPanels.Add(p);
-            return p;
-        }
-        public void BeginInit() { init++; }
-        public void EndInit() { if (--init <= 0) { init = 0; foreach (var p in RootPanels) Attach(p); } }
+		public ItemList<DockPanel> RootPanels { get; } = new ItemList<DockPanel>();
+		public List<string> TopZIndexControls { get; } = new List<string>();
+		public Control Form
+		{
+			get => form;
+			set { form = value; foreach (var p in RootPanels) Attach(p); }
+		}
+		public void BeginInit() => init++;
+		public void EndInit() { if (--init <= 0) { init = 0; foreach (var p in RootPanels) Attach(p); } }
 
-        // A root panel that no designer line put on the form goes on the form, docked after the
-        // bars and before the other controls.
-        void Attach(DockPanel p)
-        {
-            p.Manager = this;
-            if (form == null || p.Parent != null || init > 0) return;
-            form.Controls.Add(p);
-            int i = form.Controls.Count - 1;
-            foreach (Control c in form.Controls) if (c is BarDockControl || c is ToolStrip) i = Math.Min(i, form.Controls.GetChildIndex(c));
-            form.Controls.SetChildIndex(p, i);
-        }
-    }
+		// A root panel that no designer line put on the form goes on the form, docked after the
+		// bars and before the other controls.
+		void Attach(DockPanel p)
+		{
+			p.Manager = this;
+			if (form == null || p.Parent != null || init > 0) return;
+			form.Controls.Add(p);
+			int i = form.Controls.Count - 1;
+			foreach (Control c in form.Controls) if (c is BarDockControl || c is ToolStrip) i = Math.Min(i, form.Controls.GetChildIndex(c));
+			form.Controls.SetChildIndex(p, i);
+		}
+	}
 
-    public partial class DockPanelOptions
-    {
-        public bool ShowCloseButton { get; set; } = true;
-        public bool ShowMaximizeButton { get; set; } = true;
-        public bool ShowAutoHideButton { get; set; } = true;
-        public bool AllowFloating { get; set; } = true;
-        public bool FloatOnDblClick { get; set; } = true;
-    }
+	public partial class DockPanelOptions
+	{
+		public bool ShowCloseButton { get; set; } = true;
+		public bool ShowMaximizeButton { get; set; } = true;
+		public bool ShowAutoHideButton { get; set; } = true;
+		public bool AllowFloating { get; set; } = true;
+		public bool FloatOnDblClick { get; set; } = true;
+	}
 
-    public partial class DockPanel : Panel
-    {
-        readonly Label caption = new Label
-        {
-            Dock = DockStyle.Top, Height = 22, TextAlign = ContentAlignment.MiddleLeft,
-            BackColor = SystemColors.ActiveCaption, ForeColor = SystemColors.ActiveCaptionText
-        };
-        DockingStyle dock = DockingStyle.Float;
-        DockVisibility visibility;
+	public partial class DockPanel : Panel
+	{
+		readonly Label caption = new Label
+		{
+			Dock = DockStyle.Top, Height = 22, TextAlign = ContentAlignment.MiddleLeft,
+			BackColor = SystemColors.ActiveCaption, ForeColor = SystemColors.ActiveCaptionText
+		};
+		DockingStyle dock = DockingStyle.Float;
+		DockVisibility visibility;
 
-        public DockPanel() { Controls.Add(caption); Size = new Size(200, 200); }
-        public DockManager Manager { get; internal set; }
-        public Guid ID { get; set; } = Guid.NewGuid();
-        public Size OriginalSize { get; set; }
-        public Size FloatSize { get; set; }
-        public Point FloatLocation { get; set; }
-        public DockingStyle SavedDock { get; set; }
-        public int SavedIndex { get; set; }
-        public DockPanelOptions Options { get; } = new DockPanelOptions();
-        public Label CaptionLabel { get { return caption; } }
-        public ControlContainer ControlContainer { get { foreach (Control c in Controls) if (c is ControlContainer) return (ControlContainer)c; return null; } }
+		public DockPanel() { Controls.Add(caption); Size = new Size(200, 200); }
+		public DockManager Manager { get; internal set; }
+		public Guid ID { get; set; } = Guid.NewGuid();
+		public Size OriginalSize { get; set; }
+		public DockPanelOptions Options { get; } = new DockPanelOptions();
+		public ControlContainer ControlContainer { get { foreach (Control c in Controls) if (c is ControlContainer) return (ControlContainer)c; return null; } }
 
-        public new DockingStyle Dock
-        {
-            get { return dock; }
-            set
-            {
-                dock = value;
-                base.Dock = value == DockingStyle.Top ? DockStyle.Top : value == DockingStyle.Bottom ? DockStyle.Bottom
-                    : value == DockingStyle.Left ? DockStyle.Left : value == DockingStyle.Right ? DockStyle.Right
-                    : value == DockingStyle.Fill ? DockStyle.Fill : DockStyle.None;
-            }
-        }
-        public DockVisibility Visibility { get { return visibility; } set { visibility = value; Visible = value != DockVisibility.Hidden; } }
-        public override string Text { get { return base.Text; } set { base.Text = value; caption.Text = value; } }
+		public new DockingStyle Dock
+		{
+			get => dock;
+			set
+			{
+				dock = value;
+				base.Dock = value == DockingStyle.Top ? DockStyle.Top : value == DockingStyle.Bottom ? DockStyle.Bottom
+					: value == DockingStyle.Left ? DockStyle.Left : value == DockingStyle.Right ? DockStyle.Right
+					: value == DockingStyle.Fill ? DockStyle.Fill : DockStyle.None;
+			}
+		}
+		public DockVisibility Visibility { get => visibility; set { visibility = value; Visible = value != DockVisibility.Hidden; } }
+		public override string Text { get => base.Text; set { base.Text = value; caption.Text = value; } }
 
-        protected override void OnControlAdded(ControlEventArgs e)
-        {
-            base.OnControlAdded(e);
-            if (e.Control is ControlContainer) { e.Control.Dock = DockStyle.Fill; e.Control.BringToFront(); }
-        }
-    }
+		protected override void OnControlAdded(ControlEventArgs e)
+		{
+			base.OnControlAdded(e);
+			if (e.Control is ControlContainer) { e.Control.Dock = DockStyle.Fill; e.Control.BringToFront(); }
+		}
+	}
 
-    public partial class ControlContainer : Panel { }
+	public partial class ControlContainer : Panel { }
 }

@@ -6,25 +6,22 @@ using System.ComponentModel;
 
 namespace DevExpress.LookAndFeel
 {
-    public enum LookAndFeelStyle { Flat, UltraFlat, Style3D, Office2003, Skin }
+	public partial class UserLookAndFeel
+	{
+		string skin = "Caramel";
+		public static UserLookAndFeel Default { get; } = new UserLookAndFeel();
+		public string SkinName { get => skin; set { skin = value; StyleChanged?.Invoke(this, EventArgs.Empty); } }
+		public bool UseWindowsXPTheme { get; set; }
+		public bool UseDefaultLookAndFeel { get; set; } = true;
+		public void SetSkinStyle(string skinName) => SkinName = skinName;
+		public event EventHandler StyleChanged;
+	}
 
-    public partial class UserLookAndFeel
-    {
-        string skin = "Caramel";
-        public static UserLookAndFeel Default { get; } = new UserLookAndFeel();
-        public string SkinName { get { return skin; } set { skin = value; StyleChanged?.Invoke(this, EventArgs.Empty); } }
-        public bool UseWindowsXPTheme { get; set; }
-        public bool UseDefaultLookAndFeel { get; set; } = true;
-        public LookAndFeelStyle Style { get; set; } = LookAndFeelStyle.Skin;
-        public void SetSkinStyle(string skinName) { SkinName = skinName; }
-        public event EventHandler StyleChanged;
-    }
-
-    // The program-wide look and feel; every instance shares UserLookAndFeel.Default.
-    public partial class DefaultLookAndFeel : Component
-    {
-        public DefaultLookAndFeel() { }
-        public DefaultLookAndFeel(IContainer container) { container?.Add(this); }
-        public UserLookAndFeel LookAndFeel { get { return UserLookAndFeel.Default; } }
-    }
+	// The program-wide look and feel; every instance shares UserLookAndFeel.Default.
+	public partial class DefaultLookAndFeel : Component
+	{
+		public DefaultLookAndFeel() { }
+		public DefaultLookAndFeel(IContainer container) => container?.Add(this);
+		public UserLookAndFeel LookAndFeel => UserLookAndFeel.Default;
+	}
 }

@@ -5,17 +5,17 @@ using System.Windows.Forms;
 
 namespace DevExpress.XtraTab
 {
-    public partial class XtraTabControl : TabControl, ISupportInitialize
-    {
-        public XtraTabPage SelectedTabPage { get { return SelectedTab as XtraTabPage; } set { SelectedTab = value; } }
-        public int SelectedTabPageIndex { get { return SelectedIndex; } set { SelectedIndex = value; } }
-        void ISupportInitialize.BeginInit() { }
-        void ISupportInitialize.EndInit() { }
-    }
+	public partial class XtraTabControl : TabControl, ISupportInitialize
+	{
+		public XtraTabPage SelectedTabPage { get => SelectedTab as XtraTabPage; set => SelectedTab = value; }
+		public int SelectedTabPageIndex { get => SelectedIndex; set => SelectedIndex = value; }
+		void ISupportInitialize.BeginInit() { }
+		void ISupportInitialize.EndInit() { }
+	}
 
-    public partial class XtraTabPage : TabPage
-    {
-        public XtraTabPage() { }
-        public XtraTabPage(string text) : base(text) { }
-    }
+	public partial class XtraTabPage : TabPage
+	{
+		public XtraTabPage() { }
+		public XtraTabPage(string text) : base(text) { }
+	}
 }

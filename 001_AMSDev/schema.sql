@@ -474,4 +474,11 @@ INSERT INTO BarcodeConfig (AssetNo_Width, AssetNo_Height, AssetName_Whdth, Asset
                            Department_Width, Department_Height, Location_Width, Location_Height)
 VALUES (20, 20, 20, 60, 20, 100, 20, 140, 20, 180, 20, 220);
 
+-- Configuration: ConfigurationClass.cs (系统编号设置: the prefix of new asset codes)
+CREATE TABLE Configuration (
+    Asset_Prefix    TEXT
+);
+
+INSERT INTO Configuration (Asset_Prefix) VALUES ('ZC');
+
 COMMIT;

@@ -2,7 +2,6 @@
 namespace AMS_Dev.SystemMaintain
 {
     public class Form_Account : System.Windows.Forms.Form { }
-    public class Form_Configuration : System.Windows.Forms.Form { }
     public class Form_DataBackup : System.Windows.Forms.Form { }
     public class UC_Interface : System.Windows.Forms.UserControl { }
 }

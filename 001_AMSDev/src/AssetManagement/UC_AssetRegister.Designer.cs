@@ -75,7 +75,7 @@ namespace AMS_Dev.AssetManagement
             Btn_Search.Click += new System.EventHandler(Btn_Search_Click);
             Field(null, Btn_Reset = new SimpleButton(), "Btn_Reset", 3, 9, 80);
             Btn_Reset.Text = "重置";
-            Btn_Reset.Click += new System.EventHandler(Btn_Reset_Click);
+            Btn_Reset.Click += new System.EventHandler(UC_AssetRegister_Load);
             // dataGridView1
             dataGridView1.AllowUserToAddRows = false;
             dataGridView1.Dock = DockStyle.Fill;

@@ -20,6 +20,7 @@ namespace AMS_Dev.AssetManagement
             InitializeComponent();
         }
 
+        //加载与“重置”按钮
         private void UC_AssetRegister_Load(object sender, EventArgs e)
         {
             try
@@ -164,19 +165,6 @@ namespace AMS_Dev.AssetManagement
             catch (Exception ex)
             {
                 MessageBox.Show("查询失败" + ex.Message);
-            }
-        }
-
-        private void Btn_Reset_Click(object sender, EventArgs e)
-        {
-            try
-            {
-                ResetCard();
-                BindList(AssetClass.GetList(), AssetClass.GetSumAssetCost());
-            }
-            catch (Exception ex)
-            {
-                MessageBox.Show("重置失败" + ex.Message);
             }
         }
 

@@ -116,6 +116,21 @@ namespace AMS_Dev
             }
         }
         /// <summary>
+        /// 修改密码
+        /// </summary>
+        public static void UpdatePassword(string User_code, string Password)
+        {
+            try
+            {
+                string sql = "Update UserLogin set [Password]=? where User_code=?";
+                db.ExecuteSQL(sql, new System.Data.OleDb.OleDbParameter("@Password", (object)Password), new System.Data.OleDb.OleDbParameter("@User_code", (object)User_code));
+            }
+            catch (Exception ex)
+            {
+                throw ex;
+            }
+        }
+        /// <summary>
         /// 借用逾期
         /// </summary>
         public static DataTable GetAssetBorrow()

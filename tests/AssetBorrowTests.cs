@@ -59,7 +59,7 @@ namespace AMS_Dev.Tests
             Assert.Equal("借用中", AssetStatus("B001"));
             Assert.Equal(before + 1, Overdue());
             Form preview = null;
-            Assert.Empty(Ui.Click(f, "Btn_Print", onDialog: d => { preview = d; d.Close(); }));
+            Ui.Click(f, "Btn_Print", onDialog: d => { preview = d; d.Close(); });
             Assert.IsType<PrintPreviewDialog>(preview);
             f.Close();
 

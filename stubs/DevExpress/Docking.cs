@@ -2,7 +2,6 @@
 // this program's callers; not the vendor's library. A DockPanel is a Panel docked to a side of the
 // form, with a caption strip on top and its ControlContainer filling the rest.
 using System;
-using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
@@ -11,7 +10,6 @@ using DevExpress.Utils;
 namespace DevExpress.XtraBars.Docking
 {
 	public enum DockingStyle { Float, Top, Bottom, Left, Right, Fill }
-	public enum DockVisibility { Visible, Hidden, AutoHide }
 
 	public partial class DockManager : Component, ISupportInitialize
 	{
@@ -21,7 +19,6 @@ namespace DevExpress.XtraBars.Docking
 		public DockManager(IContainer container) : this() => container?.Add(this);
 
 		public ItemList<DockPanel> RootPanels { get; } = new ItemList<DockPanel>();
-		public List<string> TopZIndexControls { get; } = new List<string>();
 		public Control Form
 		{
 			get => form;
@@ -43,15 +40,6 @@ namespace DevExpress.XtraBars.Docking
 		}
 	}
 
-	public partial class DockPanelOptions
-	{
-		public bool ShowCloseButton { get; set; } = true;
-		public bool ShowMaximizeButton { get; set; } = true;
-		public bool ShowAutoHideButton { get; set; } = true;
-		public bool AllowFloating { get; set; } = true;
-		public bool FloatOnDblClick { get; set; } = true;
-	}
-
 	public partial class DockPanel : Panel
 	{
 		readonly Label caption = new Label
@@ -60,14 +48,9 @@ namespace DevExpress.XtraBars.Docking
 			BackColor = SystemColors.ActiveCaption, ForeColor = SystemColors.ActiveCaptionText
 		};
 		DockingStyle dock = DockingStyle.Float;
-		DockVisibility visibility;
 
 		public DockPanel() { Controls.Add(caption); Size = new Size(200, 200); }
 		public DockManager Manager { get; internal set; }
-		public Guid ID { get; set; } = Guid.NewGuid();
-		public Size OriginalSize { get; set; }
-		public DockPanelOptions Options { get; } = new DockPanelOptions();
-		public ControlContainer ControlContainer { get { foreach (Control c in Controls) if (c is ControlContainer) return (ControlContainer)c; return null; } }
 
 		public new DockingStyle Dock
 		{
@@ -80,7 +63,6 @@ namespace DevExpress.XtraBars.Docking
 					: value == DockingStyle.Fill ? DockStyle.Fill : DockStyle.None;
 			}
 		}
-		public DockVisibility Visibility { get => visibility; set { visibility = value; Visible = value != DockVisibility.Hidden; } }
 		public override string Text { get => base.Text; set { base.Text = value; caption.Text = value; } }
 
 		protected override void OnControlAdded(ControlEventArgs e)

@@ -1,7 +1,6 @@
 // Stand-in for DevExpress DevExpress.LookAndFeel: plain WinForms replacement written from this
 // program's callers; not the vendor's library. A skin is only a name here: it changes nothing on
 // screen.
-using System;
 using System.ComponentModel;
 
 namespace DevExpress.LookAndFeel
@@ -10,11 +9,8 @@ namespace DevExpress.LookAndFeel
 	{
 		string skin = "Caramel";
 		public static UserLookAndFeel Default { get; } = new UserLookAndFeel();
-		public string SkinName { get => skin; set { skin = value; StyleChanged?.Invoke(this, EventArgs.Empty); } }
+		public string SkinName { get => skin; set => skin = value; }
 		public bool UseWindowsXPTheme { get; set; }
-		public bool UseDefaultLookAndFeel { get; set; } = true;
-		public void SetSkinStyle(string skinName) => SkinName = skinName;
-		public event EventHandler StyleChanged;
 	}
 
 	// The program-wide look and feel; every instance shares UserLookAndFeel.Default.

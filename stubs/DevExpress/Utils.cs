@@ -1,6 +1,6 @@
 // Stand-in for DevExpress DevExpress.Utils: plain WinForms replacement written from this program's
 // callers; not the vendor's library. Shared helpers: a list with AddRange and change callbacks,
-// appearance objects, format info.
+// appearance objects.
 using System;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
@@ -61,15 +61,5 @@ namespace DevExpress.Utils
 	public partial class AppearanceOptions
 	{
 		public bool UseFont { get; set; }
-		public bool UseForeColor { get; set; }
-		public bool UseBackColor { get; set; }
-	}
-
-	public enum FormatType { None, Numeric, DateTime, Custom }
-
-	public partial class FormatInfo
-	{
-		public FormatType FormatType { get; set; }
-		public string FormatString { get; set; }
 	}
 }

@@ -4,7 +4,6 @@ using System;
 using System.ComponentModel;
 using System.Drawing;
 using System.Globalization;
-using System.IO;
 using System.Windows.Forms;
 using DevExpress.LookAndFeel;
 using DevExpress.Utils;
@@ -14,15 +13,11 @@ using DevExpress.XtraEditors.Repository;
 namespace DevExpress.XtraEditors.Controls
 {
 	public enum ButtonPredefines { Glyph, Close, Ellipsis, Combo, DropDown, OK, Delete, Search, Clear }
-	public enum BorderStyles { Default, NoBorder, Simple, Flat, Style3D }
-	public enum PictureSizeMode { Clip, Stretch, Zoom, StretchHorizontal, StretchVertical, Squeeze }
 
 	public partial class EditorButton
 	{
-		public EditorButton() : this(ButtonPredefines.Ellipsis) { }
-		public EditorButton(ButtonPredefines kind) => Kind = kind;
-		public ButtonPredefines Kind { get; set; }
-		public string Caption { get; set; }
+		public EditorButton() { }
+		public EditorButton(ButtonPredefines kind) { }
 	}
 
 	public partial class EditorButtonCollection : ItemList<EditorButton> { }
@@ -47,9 +42,7 @@ namespace DevExpress.XtraEditors.Repository
 	public partial class RepositoryItemTextEdit : RepositoryItem
 	{
 		char pwd;
-		int max;
 		public char PasswordChar { get => pwd; set { pwd = value; Changed(); } }
-		public int MaxLength { get => max; set { max = value; Changed(); } }
 	}
 
 	public partial class RepositoryItemButtonEdit : RepositoryItemTextEdit
@@ -64,12 +57,7 @@ namespace DevExpress.XtraEditors.Repository
 		public RepositoryItemTimeEdit VistaTimeProperties { get; } = new RepositoryItemTimeEdit();
 	}
 
-	public partial class RepositoryItemPictureEdit : RepositoryItem
-	{
-		PictureSizeMode mode;
-		public PictureSizeMode SizeMode { get => mode; set { mode = value; Changed(); } }
-		public bool ShowMenu { get; set; } = true;
-	}
+	public partial class RepositoryItemPictureEdit : RepositoryItem { }
 }
 
 namespace DevExpress.XtraEditors
@@ -89,15 +77,9 @@ namespace DevExpress.XtraEditors
 
 	public partial class PanelControl : Panel, ISupportInitialize
 	{
-		BorderStyles border;
 		public PanelControl() { base.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle; Appearance = new AppearanceObject(this); }
 		public AppearanceObject Appearance { get; }
 		public UserLookAndFeel LookAndFeel { get; } = new UserLookAndFeel();
-		public new BorderStyles BorderStyle
-		{
-			get => border;
-			set { border = value; base.BorderStyle = value == BorderStyles.NoBorder ? System.Windows.Forms.BorderStyle.None : System.Windows.Forms.BorderStyle.FixedSingle; }
-		}
 		public void BeginInit() { }
 		public void EndInit() { }
 	}
@@ -116,7 +98,7 @@ namespace DevExpress.XtraEditors
 			SetStyle(ControlStyles.Selectable, false);
 			Controls.Add(box);
 			Size = new Size(100, 21);
-			box.TextChanged += (s, e) => { OnTextChanged(e); OnEditValueChanged(e); };
+			box.TextChanged += (s, e) => OnTextChanged(e);
 			box.KeyDown += (s, e) => OnKeyDown(e);
 			box.KeyPress += (s, e) => OnKeyPress(e);
 			box.KeyUp += (s, e) => OnKeyUp(e);
@@ -126,9 +108,7 @@ namespace DevExpress.XtraEditors
 
 		protected virtual RepositoryItemTextEdit CreateProperties() => new RepositoryItemTextEdit();
 		public RepositoryItemTextEdit Properties => props;
-		public TextBox InnerTextBox => box;
 		public UserLookAndFeel LookAndFeel { get; } = new UserLookAndFeel();
-		public event EventHandler EditValueChanged;
 
 		public override string Text { get => box.Text; set { box.Text = value ?? ""; } }
 		public virtual object EditValue
@@ -137,15 +117,12 @@ namespace DevExpress.XtraEditors
 			set { Text = value == null || value is DBNull ? "" : Convert.ToString(value, CultureInfo.CurrentCulture); }
 		}
 		public new bool Focus() => box.Focus();
-		public void SelectAll() => box.SelectAll();
 
-		protected virtual void OnEditValueChanged(EventArgs e) => EditValueChanged?.Invoke(this, e);
 		protected override void OnGotFocus(EventArgs e) { base.OnGotFocus(e); box.Focus(); }
 		protected virtual void ApplyProperties()
 		{
 			box.ReadOnly = props.ReadOnly;
 			box.PasswordChar = props.PasswordChar;
-			box.MaxLength = props.MaxLength > 0 ? props.MaxLength : 32767;
 		}
 	}
 
@@ -172,8 +149,6 @@ namespace DevExpress.XtraEditors
 
 		protected override RepositoryItemTextEdit CreateProperties() => new RepositoryItemDateEdit();
 		public new RepositoryItemDateEdit Properties => (RepositoryItemDateEdit)base.Properties;
-		public MonthCalendar Calendar => cal;
-		public bool IsPopupOpen => popup != null && popup.Visible;
 
 		public override string Text
 		{
@@ -195,7 +170,7 @@ namespace DevExpress.XtraEditors
 			}
 		}
 
-		public void ShowPopup()
+		void ShowPopup()
 		{
 			if (cal == null)
 			{
@@ -208,7 +183,7 @@ namespace DevExpress.XtraEditors
 			cal.SetDate(d == System.DateTime.MinValue ? System.DateTime.Today : d);
 			popup.Show(this, new Point(0, Height));
 		}
-		public void ClosePopup() => popup?.Close();
+		void ClosePopup() => popup?.Close();
 
 		// Typed text: a date is rewritten as yyyy-MM-dd; empty stays empty; anything else reverts.
 		void Normalize()
@@ -238,29 +213,10 @@ namespace DevExpress.XtraEditors
 
 		public PictureEdit()
 		{
-			props.OnChange = () =>
-			{
-				switch (props.SizeMode)
-				{
-					case PictureSizeMode.Clip: SizeMode = PictureBoxSizeMode.Normal; break;
-					case PictureSizeMode.Zoom: case PictureSizeMode.Squeeze: SizeMode = PictureBoxSizeMode.Zoom; break;
-					default: SizeMode = PictureBoxSizeMode.StretchImage; break;
-				}
-			};
 			BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
 		}
 		public RepositoryItemPictureEdit Properties => props;
-		public event EventHandler EditValueChanged;
-		public object EditValue
-		{
-			get => Image;
-			set
-			{
-				byte[] b = value as byte[];
-				Image = b != null && b.Length > 0 ? Image.FromStream(new MemoryStream(b)) : value as Image;
-				EditValueChanged?.Invoke(this, EventArgs.Empty);
-			}
-		}
+		public object EditValue { get => Image; set => Image = value as Image; }
 		void ISupportInitialize.BeginInit() { }
 		void ISupportInitialize.EndInit() { }
 	}

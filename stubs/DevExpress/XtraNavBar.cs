@@ -20,11 +20,6 @@ namespace DevExpress.XtraNavBar
 		public NavBarItem Item => Link?.Item;
 	}
 
-	public partial class NavPaneOptions
-	{
-		public int ExpandedWidth { get; set; }
-	}
-
 	public partial class NavBarItem
 	{
 		string caption;
@@ -100,8 +95,6 @@ namespace DevExpress.XtraNavBar
 		public bool Expanded { get => expanded; set { expanded = value; Refresh(); } }
 		public bool Visible { get => visible; set { visible = value; Refresh(); } }
 		public Image SmallImage { get => small; set { small = value; Refresh(); } }
-		// The header label; null while the group is not on screen.
-		public Label HeaderControl => header != null && header.Parent != null ? header : null;
 		void Refresh() => NavBar?.Rebuild();
 	}
 
@@ -136,7 +129,6 @@ namespace DevExpress.XtraNavBar
 		public ItemList<NavBarGroup> Groups { get; } = new ItemList<NavBarGroup>();
 		public ItemList<NavBarItem> Items { get; } = new ItemList<NavBarItem>();
 		public NavBarGroup ActiveGroup { get; set; }
-		public NavPaneOptions OptionsNavPane { get; } = new NavPaneOptions();
 		public event NavBarLinkEventHandler LinkClicked;
 
 		public void BeginInit() => init++;

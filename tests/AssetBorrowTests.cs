@@ -36,14 +36,6 @@ namespace AMS_Dev.Tests
             return f;
         }
 
-        /// <summary>Selects the grid row whose first cell is the code, as a click would.</summary>
-        internal static void Select(DataGridView grid, string code)
-        {
-            foreach (DataGridViewRow r in grid.Rows)
-                if ((string)r.Cells[0].Value == code) grid.CurrentCell = r.Cells[0];
-            Assert.Equal(code, grid.CurrentRow.Cells[0].Value);
-        }
-
         static string AssetStatus(string code) { return (string)FreshDatabase.Execute("select Sta_desc from Asset where Asset_code='" + code + "'"); }
         static long Overdue() { return Convert.ToInt64(UserLoginClass.GetAssetBorrow().Rows[0][0]); }
 
@@ -65,7 +57,7 @@ namespace AMS_Dev.Tests
 
             Form r = Ui.Host(new UC_AssetBorrowReturn());
             DataGridView docs = Ui.Find<DataGridView>(r, "dataGridView1");
-            AssetBorrowTests.Select(docs, "JY01");
+            Ui.Pick(docs, 0, "JY01");
             Assert.Equal(new[] { "归还成功" }, Ui.Click(r, "Btn_Return"));
             Assert.Equal("在用", AssetStatus("B001"));
             Assert.Equal("已归还", FreshDatabase.Execute("select Status from AssetBorrow_hdr where AssetBorrow_Code='JY01'"));

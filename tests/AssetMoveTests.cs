@@ -17,14 +17,6 @@ namespace AMS_Dev.Tests
 
         static string Sql(string sql) { return Convert.ToString(FreshDatabase.Execute(sql)); }
 
-        /// <summary>Makes the row whose column holds value the grid's current row.</summary>
-        static void Pick(Form f, string grid, string column, string value)
-        {
-            DataGridView g = Ui.Find<DataGridView>(f, grid);
-            DataGridViewRow row = g.Rows.Cast<DataGridViewRow>().First(r => r.Cells[column].Value.ToString() == value);
-            g.CurrentCell = row.Cells[0];
-        }
-
         static bool Listed(Form f, string grid, string asset)
         {
             return Ui.Find<DataGridView>(f, grid).Rows.Cast<DataGridViewRow>().Any(r => r.Cells["资产编码"].Value.ToString() == asset);
@@ -48,7 +40,7 @@ namespace AMS_Dev.Tests
             Assert.Equal(new[] { "保存成功" }, Ui.Click(f, "Btn_Add"));
             Assert.Equal(new[] { "转移单编号已存在" }, Ui.Click(f, "Btn_Add"));
 
-            Pick(f, "dataGridView_Asset", "资产编码", "M001");
+            Ui.Pick(Ui.Find<DataGridView>(f, "dataGridView_Asset"), "资产编码", "M001");
             Assert.Equal(new[] { "请选择调入公司、部门和存放位置" }, Ui.Click(f, "Btn_AddLin"));
             Ui.Type(f, "Txt_Comp_desc", "分公司");
             Ui.Type(f, "Txt_Dept_desc", "技术部");
@@ -59,7 +51,7 @@ namespace AMS_Dev.Tests
             Assert.Equal("财务部/一楼", Sql("select Move_Department||'/'||Move_Location from AssetMove_lin where AssetMove_Code='ZY01'"));
             Assert.True(Listed(f, "dataGridView_Lin", "M001"));
 
-            Pick(f, "dataGridView_Asset", "资产编码", "M001");
+            Ui.Pick(Ui.Find<DataGridView>(f, "dataGridView_Asset"), "资产编码", "M001");
             Assert.Equal(new[] { "资产 M001 已在该单据中" }, Ui.Click(f, "Btn_AddLin"));
             Assert.Equal("1", Sql("select count(*) from AssetMove_lin"));
             f.Close();
@@ -76,7 +68,7 @@ namespace AMS_Dev.Tests
             Assert.Equal(new[] { "保存成功" }, Ui.Click(f, "Btn_Add"));
             Assert.Equal("报废", Sql("select Quit_desc from AssetQuit_hdr where AQuitCode='TC01'"));
 
-            Pick(f, "dataGridView_Asset", "资产编码", "Q001");
+            Ui.Pick(Ui.Find<DataGridView>(f, "dataGridView_Asset"), "资产编码", "Q001");
             Assert.Equal(new[] { "添加成功" }, Ui.Click(f, "Btn_AddLin"));
             Assert.Equal("1", Sql("select IsQuit from Asset where Asset_code='Q001'"));
             Assert.False(Listed(f, "dataGridView_Asset", "Q001"));
@@ -85,7 +77,7 @@ namespace AMS_Dev.Tests
             // a document with lines is not deleted (its assets would stay out of service)
             Assert.Equal(new[] { "该单据还有资产明细，请先移除" }, Ui.Click(f, "Btn_Delete"));
 
-            Pick(f, "dataGridView_Lin", "资产编码", "Q001");
+            Ui.Pick(Ui.Find<DataGridView>(f, "dataGridView_Lin"), "资产编码", "Q001");
             Assert.Equal(new[] { "确定移除资产 Q001 吗？", "移除成功" }, Ui.Click(f, "Btn_DelLin"));
             Assert.Equal("0", Sql("select IsQuit from Asset where Asset_code='Q001'"));
             Assert.True(Listed(f, "dataGridView_Asset", "Q001"));

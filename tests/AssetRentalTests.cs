@@ -29,7 +29,7 @@ namespace AMS_Dev.Tests
 
             Form r = Ui.Host(new UC_AssetRentalReturn());
             DataGridView docs = Ui.Find<DataGridView>(r, "dataGridView1");
-            AssetBorrowTests.Select(docs, "ZL01");
+            Ui.Pick(docs, 0, "ZL01");
             Assert.Equal("100", Ui.Find<Control>(r, "Txt_Fees").Text);
             Ui.Type(r, "Txt_Fees", "120");
             Ui.Type(r, "Txt_Remark", "完好");

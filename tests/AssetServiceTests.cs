@@ -11,7 +11,6 @@ namespace AMS_Dev.Tests
     {
         static string Scalar(string sql) { return Convert.ToString(FreshDatabase.Execute(sql)); }
 
-        static void Select(DataGridView grid, int row) { grid.CurrentCell = grid.Rows[row].Cells[0]; Application.DoEvents(); }
 
         [Fact]
         public void Order_with_an_asset_is_found_reminded_printed_and_returned()
@@ -33,7 +32,7 @@ namespace AMS_Dev.Tests
 
             Ui.Type(f, "Txt_Asset_code", "S001");
             Ui.Click(f, "Btn_Pick");
-            Select(Ui.Find<DataGridView>(f, "dataGridView_Asset"), 0);
+            Ui.Pick(Ui.Find<DataGridView>(f, "dataGridView_Asset"), 0);
             Assert.Empty(Ui.Click(f, "Btn_AddLine"));
             Assert.Contains("该资产已在维修单中", Ui.Click(f, "Btn_AddLine"));
             Assert.Equal("维修中", Scalar("select Sta_desc from Asset where Asset_code='S001'"));
@@ -58,8 +57,8 @@ namespace AMS_Dev.Tests
             f = Ui.Host(new UC_AssetServiceReturn());
             var hdr = Ui.Find<DataGridView>(f, "dataGridView_Hdr");
             Assert.Equal(2, hdr.Rows.Count);
-            Select(hdr, 0);
-            Select(Ui.Find<DataGridView>(f, "dataGridView_Lin"), 0);
+            Ui.Pick(hdr, 0);
+            Ui.Pick(Ui.Find<DataGridView>(f, "dataGridView_Lin"), 0);
             Ui.Type(f, "Txt_Fees", "abc");
             Assert.Contains("请输入正确的维修金额", Ui.Click(f, "Btn_Save"));
             Ui.Type(f, "Txt_Fees", "150");

@@ -14,7 +14,6 @@ namespace AMS_Dev.Tests
     {
         static readonly string Handheld = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Handheld");
 
-        static void Select(DataGridView grid, int row) { grid.CurrentCell = grid.Rows[row].Cells[0]; Application.DoEvents(); }
 
         /// <summary>Runs SQL on the handheld's copy of Track.sdf, as the handheld would.</summary>
         static object OnDevice(string sql)
@@ -52,7 +51,7 @@ namespace AMS_Dev.Tests
             Ui.Type(f, "Txt_track_desc", "年终盘点");
             Assert.Contains("保存成功", Ui.Click(f, "Btn_Add"));
             var hdr = Ui.Find<DataGridView>(f, "dataGridView_Hdr");
-            Select(hdr, 0);
+            Ui.Pick(hdr, 0);
             Assert.Contains("生成成功，共 2 项资产", Ui.Click(f, "Btn_Fill"));
             Assert.Equal(2, Ui.Find<DataGridView>(f, "dataGridView_Lin").Rows.Count);
 

@@ -35,12 +35,6 @@ namespace AMS_Dev.Tests
             return msgs;
         }
 
-        static void Select(Form f, string grid, int col, string value)
-        {
-            DataGridView g = Ui.Find<DataGridView>(f, grid);
-            g.CurrentCell = g.Rows.Cast<DataGridViewRow>().First(r => r.Cells[col].Value.ToString() == value).Cells[0];
-        }
-
         [Fact]
         public void A_user_added_with_a_role_logs_in_and_a_deleted_one_is_refused()
         {
@@ -56,7 +50,7 @@ namespace AMS_Dev.Tests
             Assert.True(opened);
             Assert.Equal("U1", PublicBase.User_code);
 
-            Select(f, "dataGridView1", 0, "U1");
+            Ui.Pick(Ui.Find<DataGridView>(f, "dataGridView1"), 0, "U1");
             Assert.Equal("张三", Ui.Find<Control>(f, "Txt_Name").Text);
             Assert.Equal("001", Ui.Find<ComboBox>(f, "Txt_Role").SelectedValue);
             Assert.Equal(new[] { "确定要删除U1吗？", "删除成功" }, Ui.Click(f, "Btn_Delete"));
@@ -80,10 +74,10 @@ namespace AMS_Dev.Tests
             Ui.Type(f, "Txt_Name", "录入员");
             Assert.Equal(new[] { "保存成功" }, Ui.Click(f, "Btn_Add"));
             Assert.Equal(Read("select count(*) from [Function]"), Read("select count(*) from RoleRight where role_code='R1' and isright=0"));
-            Select(f, "dataGridView1", 0, "R1");
+            Ui.Pick(Ui.Find<DataGridView>(f, "dataGridView1"), 0, "R1");
             foreach (string fn in new[] { "navBarItem_资产登记", "navBarItem_资产变更" })
             {
-                Select(f, "dataGridView2", 1, fn);
+                Ui.Pick(Ui.Find<DataGridView>(f, "dataGridView2"), 1, fn);
                 Assert.Equal(new[] { "授权成功" }, Ui.Click(f, "Btn_Grant"));
             }
             Assert.Equal(new[] { "取消授权成功" }, Ui.Click(f, "Btn_Revoke"));

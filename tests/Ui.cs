@@ -38,6 +38,25 @@ namespace AMS_Dev.Tests
             Find<Control>(root, name).Text = text;
         }
 
+        /// <summary>Makes a row the grid's current row, as a click on it would.</summary>
+        public static void Pick(DataGridView grid, int row)
+        {
+            grid.CurrentCell = grid.Rows[row].Cells[0];
+            Application.DoEvents();
+        }
+
+        /// <summary>Picks the row whose cell in the column (an index or a name) holds the value.</summary>
+        public static void Pick(DataGridView grid, object column, string value)
+        {
+            foreach (DataGridViewRow r in grid.Rows)
+                if (Convert.ToString(column is int ? r.Cells[(int)column].Value : r.Cells[(string)column].Value) == value)
+                {
+                    Pick(grid, r.Index);
+                    return;
+                }
+            throw new ArgumentException("no row " + value);
+        }
+
         /// <summary>Clicks a button and returns the texts of the message boxes it showed.</summary>
         public static List<string> Click(Control root, string name, DialogResult answer = DialogResult.Yes, Action<Form> onDialog = null)
         {

@@ -66,17 +66,21 @@ namespace AMS_Dev.Tests
         }
 
         [Fact]
-        public void Maintain_search_by_department_before_the_change()
+        public void Maintain_search_finds_a_change_made_through_the_change_screen_by_its_department_before()
         {
             PublicBase.Account = "A-01";
             DataLayerTests.AddAsset("SM1", "2020-01-01", "5", "3000");
-            DataLayerTests.AddAsset("SM2", "2020-01-01", "5", "3000");
-            FreshDatabase.Execute("insert into Department(Dept_code,Dept_desc) values ('D01','财务部'),('D02','行政部')");
-            // InsertAssetMaintain writes no Account, which the search requires: rows as the search expects them
-            FreshDatabase.Execute("insert into AssetMaintain(AM_Time,AM_Attn,Account,Asset_code,Dept_desc,AssetCost) values " +
-                "('2024-01-01','admin','A-01','SM1','财务部',3000),('2024-01-02','admin','A-01','SM2','行政部',4000)");
+            DataLayerTests.AddAsset("SM2", "2020-01-01", "5", "4000");
+            Form m = Ui.Host(new AMS_Dev.AssetManagement.UC_AssetMaintain());
+            Ui.Pick(Ui.Find<DataGridView>(m, "dataGridView1"), "资产编码", "SM2");
+            Ui.Click(m, "Btn_Maintain", onDialog: d =>
+            {
+                Ui.Type(d, "Txt_Dept_desc", "行政部");
+                Ui.Click(d, "Submit");
+            });
+            m.Close();
             Form f = Open(new UC_SearchAssetMaintain());
-            Assert.Empty(Search(f, "Txt_Dept_desc", "行政部"));
+            Assert.Empty(Search(f, "Txt_Dept_desc", "财务部"));
             AssertFound(f, "原资产编码", "资产总值：4000", "SM2");
             f.Close();
         }

@@ -83,10 +83,10 @@ namespace AMS_Dev.App_Code.DataAccessLayeer
         {
            try
            {
-               var SqlStr = @"insert into AssetMaintain (AM_Time,AM_Attn,Comp_desc,Nat_desc,Cate_desc,Cla_desc,Asset_code,ItemNo,Asset_desc,Asset_Brand,Asset_style,
+               var SqlStr = @"insert into AssetMaintain (AM_Time,AM_Attn,Account,Comp_desc,Nat_desc,Cate_desc,Cla_desc,Asset_code,ItemNo,Asset_desc,Asset_Brand,Asset_style,
                                   Dept_desc,Emp_desc,Loc_desc,Star_time,Use_year,Pur_desc,Sta_desc,Attn,Supp_code,ProvisionMonth,AssetCost,LeiJiZheJiu,
                                   CanZhiLv,DanWeiZheJiu,YueZheJiuE,JingZhi,JingCanZhi,JingE,JianZhiZhunBei,Remark) values ('" + System.DateTime.Now.ToString("yyyy-MM-dd") + "','" + Escape(AM_Attn)
-                            + "','" + Escape(Comp_desc) + "','" + Escape(Nat_desc) + "','" + Escape(Cate_desc) + "','" + Escape(Cla_desc) + "','" + Escape(Asset_code) + "','" + Escape(ItemNo) + "','" + Escape(Asset_desc) + "','" + Escape(Asset_Brand) + "','" +
+                            + "','" + Escape(PublicBase.Account) + "','" + Escape(Comp_desc) + "','" + Escape(Nat_desc) + "','" + Escape(Cate_desc) + "','" + Escape(Cla_desc) + "','" + Escape(Asset_code) + "','" + Escape(ItemNo) + "','" + Escape(Asset_desc) + "','" + Escape(Asset_Brand) + "','" +
                             Escape(Asset_style) + "','" + Escape(Dept_desc) + "','" + Escape(Emp_desc) + "','" + Escape(Loc_desc) + "','" + Escape(Star_time) + "','" + Escape(Use_year) + "','" + Escape(Pur_desc) + "','" + Escape(Sta_desc) + "','" + Escape(Attn) + "','" +
                             Escape(Supp_code) + "','" + Escape(ProvisionMonth) + "','" + Escape(AssetCost) + "','" + Escape(LeiJiZheJiu) + "','" + Escape(CanZhiLv) + "','" + Escape(DanWeiZheJiu) + "','" + Escape(YueZheJiuE) + "','" + Escape(JingZhi) + "','" + Escape(JingCanZhi) + "','" +
                             Escape(JingE) + "','" + Escape(JianZhiZhunBei) + "','" + Escape(Remark) + "')";

@@ -19,7 +19,7 @@ namespace AMS_Dev.Tests
             return (T)o.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance).GetValue(o);
         }
 
-        // 主窗口关闭时会 Application.Exit，测试中只隐藏并释放
+        // 主窗口、登录窗口关闭时会 Application.Exit，测试中只隐藏并释放
         static void Drop(Form main)
         {
             main.Hide();
@@ -50,7 +50,42 @@ namespace AMS_Dev.Tests
             Assert.Equal(new[] { "001", "admin", "001", "A-02" }, new[] { PublicBase.User_code, PublicBase.User_name, PublicBase.Role_code, PublicBase.Account });
             Assert.False(login.Visible);
             Drop(main);
-            login.Close();
+            Drop(login);
+        }
+
+        static Form_SystmeMain LogIn(Form login)
+        {
+            Ui.Type(login, "Txt_UserName", "admin");
+            Ui.Type(login, "Txt_Password", "admin");
+            Assert.Empty(Ui.Click(login, "Btn_Login"));
+            return Application.OpenForms.OfType<Form_SystmeMain>().Single();
+        }
+
+        [Fact]
+        public void Closing_the_main_window_after_a_login_closes_every_window_through_one_exit()
+        {
+            Form login = Ui.Host(new Form_Login());
+            Form_SystmeMain main = LogIn(login);
+            int exits = 0;
+            main.FormClosing += (s, e) => { if (e.CloseReason == CloseReason.ApplicationExitCall) exits++; };
+            main.Close();
+            Application.DoEvents();
+            Assert.Equal(1, exits);
+            Assert.True(main.IsDisposed && login.IsDisposed);
+        }
+
+        [Fact]
+        public void Closing_the_login_window_shown_after_a_logout_closes_the_hidden_windows()
+        {
+            Form login = Ui.Host(new Form_Login());
+            Form_SystmeMain main = LogIn(login);
+            Field<NavBarGroup>(main, "navBarGroup12").Expanded = true;
+            NavBarItem logout = Field<NavBarItem>(main, "navBarItem_注销帐户");
+            Assert.Contains("您确定注销 固定资产管理系统？", Ui.Run(() => logout.Links[0].LinkControl.PerformClick()));
+            Form again = Application.OpenForms.OfType<Form_Login>().Single(f => f.Visible);
+            again.Close();
+            Application.DoEvents();
+            Assert.True(main.IsDisposed && login.IsDisposed);
         }
 
         [Fact]

@@ -29,9 +29,10 @@ namespace AMS_Dev.Tests
             List<string> msgs = Ui.Click(login, "Btn_Login");
             Form main = Application.OpenForms.OfType<Form_SystmeMain>().FirstOrDefault();
             opened = main != null;
-            // 主窗口关闭时会 Application.Exit，测试中只隐藏并释放
+            // 主窗口、登录窗口关闭时会 Application.Exit，测试中只隐藏并释放
             if (main != null) { main.Hide(); main.Dispose(); }
-            login.Close();
+            login.Hide();
+            login.Dispose();
             return msgs;
         }
 
@@ -137,7 +138,7 @@ namespace AMS_Dev.Tests
             Form login = Ui.Host(new Form_Login());
             DataTable offered = (DataTable)Ui.Find<ComboBox>(login, "Txt_Account").DataSource;
             Assert.Contains(offered.Rows.Cast<DataRow>(), r => r["Acc_code"].ToString() == "A-03" && r["Acc_Name"].ToString() == "三号帐套");
-            login.Close();
+            login.Dispose();
             Assert.Empty(Login("admin", "admin", out opened, "A-03"));
             Assert.Equal("A-03", PublicBase.Account);
 

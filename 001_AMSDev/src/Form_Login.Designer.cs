@@ -90,6 +90,7 @@ namespace AMS_Dev
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "系统登录";
             this.Load += new System.EventHandler(this.Form_Login_Load);
+            this.FormClosed += new System.Windows.Forms.FormClosedEventHandler(this.Form_Login_FormClosed);
             this.ResumeLayout(false);
             this.PerformLayout();
         }

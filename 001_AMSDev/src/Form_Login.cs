@@ -78,5 +78,13 @@ namespace AMS_Dev
         {
             Application.Exit();
         }
+
+        /// <summary>
+        /// 关闭登录窗口即退出系统（注销后打开的登录窗口不是主窗体）
+        /// </summary>
+        private void Form_Login_FormClosed(object sender, FormClosedEventArgs e)
+        {
+            if (e.CloseReason == CloseReason.UserClosing) Application.Exit();
+        }
     }
 }

@@ -582,12 +582,13 @@ namespace AMS_Dev
         private void Form_主窗体_FormClosing(object sender, FormClosingEventArgs e)
         {
             // During printing, the message is shown but e.Cancel is not set, so the close still
-            // goes ahead. Application.Exit is called only when no print job is running.
+            // goes ahead. Application.Exit is called only when no print job is running, and not
+            // again for the close that Application.Exit itself makes.
             if (Common.isPrinting)
             {
                 MessageBox.Show("打印线程没有结束,请先停止打印");
             }
-            else Application.Exit();
+            else if (e.CloseReason != CloseReason.ApplicationExitCall) Application.Exit();
         }
 
         /// <summary>

@@ -65,11 +65,79 @@ namespace AMS_Dev.Tests
             Assert.Contains("保存成功", Ui.Click(f, "Btn_Save"));
             Assert.Equal(150, Convert.ToDecimal(AssetServiceClass.GetFees("WX01").Rows[0][1]));
 
+            Ui.Type(f, "Txt_Fees", "200");
             Assert.Contains("归还成功", Ui.Click(f, "Btn_Return"));
+            Assert.Equal(200, Convert.ToDecimal(AssetServiceClass.GetFees("WX01").Rows[0][1]));
             Assert.Equal("已归还", Scalar("select Status from AssetService_hdr where AServerCode='WX01'"));
             Assert.Equal("在用", Scalar("select Sta_desc from Asset where Asset_code='S001'"));
             Assert.Equal("WX02", Assert.Single(hdr.Rows.Cast<DataGridViewRow>()).Cells["维修单编号"].Value);
             Assert.Equal(0, Convert.ToInt32(UserLoginClass.GetAssetService().Rows[0][0]));
+            f.Close();
+        }
+    }
+
+    /// <summary>资产维修：新增后的当前单据，已归还的维修单与已借出的资产不能加入。</summary>
+    public class AssetServiceRuleTests : IClassFixture<FreshDatabase>
+    {
+        static string Scalar(string sql) { return Convert.ToString(FreshDatabase.Execute(sql)); }
+
+        static Form Open(out DataGridView assets)
+        {
+            Form f = Ui.Host(new UCAssetService());
+            assets = Ui.Find<DataGridView>(f, "dataGridView_Asset");
+            Ui.Click(f, "Btn_Pick");
+            return f;
+        }
+
+        [Fact]
+        public void A_new_order_becomes_the_current_one_and_takes_the_next_asset()
+        {
+            AssetBorrowTests.Seed();
+            DataLayerTests.AddAsset("S101", "2020-01-01", "5", "1000");
+            AssetServiceClass.Add("WX2301", "", "", "", "", "旧维修站", "", "", "", "", "");
+            AssetServiceClass.UpdateServiceHdrStatus("WX2301", "已归还");
+            DataGridView assets;
+            Form f = Open(out assets);
+            Ui.Type(f, "Txt_AServerCode", "WX2401");
+            Ui.Type(f, "Txt_MaintenUnits", "新维修站");
+            Ui.Find<ComboBox>(f, "Txt_RepairDept_desc").SelectedValue = "D01";
+            Assert.Equal("张三", Ui.Find<ComboBox>(f, "Txt_RepairEmp_desc").Text);
+            Assert.Contains("保存成功", Ui.Click(f, "Btn_Add"));
+            Assert.Equal("WX2401", Ui.Find<Control>(f, "Txt_AServerCode").Text);
+            Assert.Equal("新维修站", Ui.Find<Control>(f, "Txt_MaintenUnits").Text);
+            Ui.Pick(assets, "资产编码", "S101");
+            Assert.Empty(Ui.Click(f, "Btn_AddLine"));
+            Assert.Equal("WX2401", Scalar("select group_concat(AServerCode) from AssetService_lin where Asset_code='S101'"));
+            f.Close();
+        }
+
+        [Fact]
+        public void A_returned_order_and_an_asset_already_out_take_no_asset()
+        {
+            AssetBorrowTests.Seed();
+            DataLayerTests.AddAsset("S201", "2020-01-01", "5", "1000", "借用中");
+            DataLayerTests.AddAsset("S202", "2020-01-01", "5", "1000");
+            AssetServiceClass.Add("WX2501", "", "", "", "", "", "", "", "", "", "");
+            AssetServiceClass.Add("WX2502", "", "", "", "", "", "", "", "", "", "");
+            AssetServiceClass.UpdateServiceHdrStatus("WX2502", "已归还");
+            DataGridView assets;
+            Form f = Open(out assets);
+            Ui.Type(f, "Txt_AServerCode", "WX2501");
+            Ui.Pick(assets, "资产编码", "S201");
+            Assert.Equal(new[] { "该资产借用中，不能加入" }, Ui.Click(f, "Btn_AddLine"));
+            Ui.Type(f, "Txt_AServerCode", "WX2502");
+            Ui.Pick(assets, "资产编码", "S202");
+            Assert.Equal(new[] { "该维修单已归还，不能加入资产" }, Ui.Click(f, "Btn_AddLine"));
+            Ui.Type(f, "Txt_AServerCode", "WX2501");
+            Assert.Empty(Ui.Click(f, "Btn_AddLine"));
+            Ui.Type(f, "Txt_AServerCode", "WX2502");
+            Assert.Equal("0", Scalar("select count(*) from AssetService_lin where Asset_code='S201' or AServerCode='WX2502'"));
+            f.Close();
+
+            // 维修中的资产不能借出
+            f = AssetBorrowTests.NewDoc(new AMS_Dev.AssetBorrow.UC_AssetBorrow(), "JY2501");
+            Ui.Type(f, "Txt_Asset_code", "S202");
+            Assert.Equal(new[] { "该资产维修中，不能添加" }, Ui.Click(f, "Btn_AddLin"));
             f.Close();
         }
     }

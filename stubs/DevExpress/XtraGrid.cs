@@ -62,8 +62,21 @@ namespace DevExpress.XtraGrid.Views.Grid
 		internal GridView(GridControl control) { this.control = control; }
 		public event FocusedRowChangedEventHandler FocusedRowChanged;
 
-		// The focused row: the inner grid's current row, or -1 when there is none.
-		public int FocusedRowHandle => control.grid.CurrentCell == null ? -1 : control.grid.CurrentCell.RowIndex;
+		// The focused row: the inner grid's current row, or -1 when there is none. Setting a handle
+		// that is no row leaves the focus where it is.
+		public int FocusedRowHandle
+		{
+			get => control.grid.CurrentCell == null ? -1 : control.grid.CurrentCell.RowIndex;
+			set { if (value >= 0 && value < control.grid.Rows.Count) control.grid.CurrentCell = control.grid.Rows[value].Cells[0]; }
+		}
+
+		// The first row whose field holds the value, or -1.
+		public int LocateByValue(string fieldName, object val)
+		{
+			for (int i = 0; i < control.grid.Rows.Count; i++)
+				if (Equals(GetRowCellValue(i, fieldName), val)) return i;
+			return -1;
+		}
 
 		public object GetRowCellValue(int rowHandle, string fieldName)
 		{

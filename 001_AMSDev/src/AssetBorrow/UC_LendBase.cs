@@ -194,7 +194,7 @@ namespace AMS_Dev.AssetBorrow
                     if (r["资产编码"].ToString() == asset) row = r;
                 if (row == null) { MessageBox.Show("资产不存在"); return; }
                 string sta = row["资产状态"].ToString();
-                if (sta == "借用中" || sta == "租赁中") { MessageBox.Show("该资产" + sta + "，不能添加"); return; }
+                if (sta == "借用中" || sta == "租赁中" || sta == "维修中") { MessageBox.Show("该资产" + sta + "，不能添加"); return; }
                 AddLine(Code, asset, sta);
                 SetAssetSta(asset, OutStatus);
                 ShowLines(Code);

@@ -88,7 +88,7 @@ namespace AMS_Dev.AssetService
         {
             try
             {
-                PublicBase.GetEmp(Txt_RepairEmp_desc, Txt_RepairDept_desc.Text);
+                PublicBase.GetEmp(Txt_RepairEmp_desc, Convert.ToString(Txt_RepairDept_desc.SelectedValue));
             }
             catch (Exception ex)
             {

@@ -80,7 +80,7 @@ namespace AMS_Dev.AssetService
         {
             try
             {
-                PublicBase.GetEmp(Txt_RepairEmp_desc, Txt_RepairDept_desc.Text);
+                PublicBase.GetEmp(Txt_RepairEmp_desc, Convert.ToString(Txt_RepairDept_desc.SelectedValue));
             }
             catch (Exception ex)
             {
@@ -98,6 +98,9 @@ namespace AMS_Dev.AssetService
                 AssetServiceClass.Add(code, Txt_RepairComp_desc.Text, Txt_RepairDept_desc.Text, Txt_RepairEmp_desc.Text, Txt_RepairTime.Text,
                     Txt_MaintenUnits.Text, Txt_Contact.Text, Txt_ContactPhone.Text, Txt_Attn.Text, Txt_ExpectedTime.Text, Txt_Reason.Text);
                 BindList();
+                //新维修单成为当前单据
+                GridView view = (GridView)gridControl1.MainView;
+                view.FocusedRowHandle = view.LocateByValue("维修单编号", code);
                 MessageBox.Show("保存成功");
             }
             catch (Exception ex)
@@ -187,7 +190,10 @@ namespace AMS_Dev.AssetService
                 if (code == "" || AssetServiceClass.GetList(code).Rows.Count == 0) { MessageBox.Show("请先保存维修单"); return; }
                 if (asset == "") { MessageBox.Show("请选择资产"); return; }
                 if (Convert.ToInt32(AssetServiceClass.GetExist(code, asset).Rows[0][0]) > 0) { MessageBox.Show("该资产已在维修单中"); return; }
-                AssetServiceClass.InAssetServiceLin(code, asset, Cell(dataGridView_Asset, "资产状态"));
+                if (AssetServiceClass.GetList(code).Rows[0]["Status"].ToString() != "维修中") { MessageBox.Show("该维修单已归还，不能加入资产"); return; }
+                string sta = Cell(dataGridView_Asset, "资产状态");
+                if (sta == "维修中" || sta == "借用中" || sta == "租赁中") { MessageBox.Show("该资产" + sta + "，不能加入"); return; }
+                AssetServiceClass.InAssetServiceLin(code, asset, sta);
                 AssetServiceClass.UpdateAsset(asset, "维修中");
                 BindLines();
                 Btn_Pick_Click(sender, e);

@@ -95,8 +95,10 @@ namespace AMS_Dev.AssetService
                 string code = Code, asset = Cell(dataGridView_Lin, "资产编码");
                 if (asset == "") { MessageBox.Show("请选择维修资产"); return; }
                 if (Cell(dataGridView_Lin, "维修状态") != InRepair) { MessageBox.Show("该资产已归还"); return; }
+                decimal fees;
+                if (!decimal.TryParse(Txt_Fees.Text.Trim(), out fees)) { MessageBox.Show("请输入正确的维修金额"); return; }
                 ReturnLine(code, asset);
-                AssetServiceClass.UpdateServiceLinStatus(code, asset, Returned);
+                AssetServiceClass.UpdateServiceLin(code, asset, fees.ToString(), Txt_Damage.Text, Txt_Remark.Text, Returned);
                 // 维修单上已无维修中的资产时，整单归还
                 if (Convert.ToInt32(AssetServiceClass.GetStatusLin(code).Rows[0][0]) == 0)
                     AssetServiceClass.UpdateServiceHdrStatus(code, Returned);

@@ -28,21 +28,39 @@ namespace AMS_Dev.Tests
             return FreshDatabase.Execute("select " + column + " from Asset where Asset_code='" + code + "'");
         }
 
+        /// <summary>Chooses 平均年限法(二) and presses 资产折旧; returns the messages.</summary>
+        private static System.Collections.Generic.List<string> Depreciate(Form f)
+        {
+            ToolStrip bar = Ui.Find<ToolStrip>(f, "toolStrip1");
+            bar.Items["DepreManner"].Text = "平均年限法(二)";
+            return Ui.Run(() => bar.Items["Depre"].PerformClick());
+        }
+
+        private static string[] Codes(Form f)
+        {
+            return Ui.Find<DataGridView>(f, "GridView1").Rows.Cast<DataGridViewRow>().Select(r => Convert.ToString(r.Cells["资产编码"].Value)).ToArray();
+        }
+
         [Fact]
-        public void Depreciating_a_ticked_asset_writes_its_figures_and_leaves_an_unticked_one()
+        public void A_registered_asset_gets_its_first_month_and_an_unticked_one_none()
         {
             PublicBase.Account = "A-01";
             string start = DateTime.Now.AddMonths(-1).ToString("yyyy-MM-01");
-            DataLayerTests.AddAsset("D001", start, "5", "12000");
+            // 净残值率 0.05 and 使用年限 5 are the card's defaults
+            Form r = Ui.Host(new AMS_Dev.AssetManagement.UC_AssetRegister());
+            Ui.Type(r, "Txt_Asset_code", "D001");
+            Ui.Type(r, "Txt_Asset_desc", "电脑");
+            Ui.Type(r, "Txt_Star_time", start);
+            Ui.Find<NumericUpDown>(r, "Txt_AssetCost").Value = 12000;
+            Assert.Equal(new[] { 600m, 12000m, 190m }, new[] { "Txt_JingCanZhi", "Txt_JingZhi", "Txt_YueZheJiuE" }.Select(n => Ui.Find<NumericUpDown>(r, n).Value));
+            Assert.Equal(new[] { "保存成功" }, Ui.Click(r, "Btn_Save"));
+            r.Close();
             DataLayerTests.AddAsset("D002", start, "5", "12000");
-            FreshDatabase.Execute("update Asset set CanZhiLv=0.05 where Asset_code in ('D001','D002')");
+            FreshDatabase.Execute("update Asset set CanZhiLv=0.05 where Asset_code='D002'");
             Form f = InPanel(new UC_Depreciation());
             DataGridView grid = Ui.Find<DataGridView>(f, "GridView1");
-            grid.Rows.Cast<DataGridViewRow>().First(r => Convert.ToString(r.Cells["资产编码"].Value) == "D001").Cells[0].Value = true;
-            ToolStrip bar = Ui.Find<ToolStrip>(f, "toolStrip1");
-            bar.Items["DepreManner"].Text = "平均年限法(二)";
-            var msgs = Ui.Run(() => bar.Items["Depre"].PerformClick());
-            Assert.Contains(msgs, m => m.Contains("折旧完成"));
+            grid.Rows.Cast<DataGridViewRow>().First(r2 => Convert.ToString(r2.Cells["资产编码"].Value) == "D001").Cells[0].Value = true;
+            Assert.Contains(Depreciate(f), m => m.Contains("折旧完成"));
             // (12000 × 0.95 − 0) / (60 − 0) = 190 a month, one month booked.
             Assert.Equal(1, Convert.ToInt32(Col("D001", "ProvisionMonth")));
             Assert.Equal(190.0, Convert.ToDouble(Col("D001", "YueZheJiuE")));
@@ -51,6 +69,56 @@ namespace AMS_Dev.Tests
             Assert.Equal(0.015833, Convert.ToDouble(Col("D001", "YueZheJiuLv")));
             Assert.Equal(0, Convert.ToInt32(Col("D002", "ProvisionMonth")));
             Assert.Equal(12000.0, Convert.ToDouble(Col("D002", "JingZhi")));
+            f.Close();
+        }
+
+        [Fact]
+        public void Each_account_set_lists_only_its_own_assets_with_their_supplier()
+        {
+            PublicBase.Account = "A-02";
+            DataLayerTests.AddAsset("D201", "2024-01-01", "5", "1000");
+            PublicBase.Account = "A-01";
+            DataLayerTests.AddAsset("D101", "2024-01-01", "5", "1000");
+            Form f = InPanel(new UC_Depreciation());
+            Assert.Contains("D101", Codes(f));
+            Assert.DoesNotContain("D201", Codes(f));
+            Ui.Pick(Ui.Find<DataGridView>(f, "GridView1"), "资产编码", "D101");
+            Assert.Equal("S01", Ui.Find<Control>(f, "i_Supp_code").Text);
+            f.Close();
+            PublicBase.Account = "A-02";
+            f = InPanel(new UC_Depreciation());
+            Assert.Contains("D201", Codes(f));
+            Assert.DoesNotContain("D101", Codes(f));
+            f.Close();
+            PublicBase.Account = "A-01";
+        }
+
+        [Fact]
+        public void Past_its_life_an_asset_is_charged_only_up_to_its_residual_value()
+        {
+            PublicBase.Account = "A-01";
+            // 60 months of life, 62 elapsed, 58 booked at 190: 380 is left to charge
+            DataLayerTests.AddAsset("D301", DateTime.Now.AddMonths(-62).ToString("yyyy-MM-01"), "5", "12000");
+            FreshDatabase.Execute("update Asset set CanZhiLv=0.05, ProvisionMonth=58, LeiJiZheJiu=11020, JingZhi=980, JingE=980, JingCanZhi=600 where Asset_code='D301'");
+            Form f = InPanel(new UC_Depreciation());
+            Ui.Pick(Ui.Find<DataGridView>(f, "GridView1"), "资产编码", "D301");
+            Ui.Find<DataGridView>(f, "GridView1").CurrentRow.Cells[0].Value = true;
+            Assert.Contains(Depreciate(f), m => m.Contains("折旧完成"));
+            Assert.Equal(new[] { 60.0, 380.0, 11400.0, 600.0 }, new[] { "ProvisionMonth", "YueZheJiuE", "LeiJiZheJiu", "JingZhi" }.Select(c => Convert.ToDouble(Col("D301", c))));
+            f.Close();
+        }
+
+        [Fact]
+        public void Select_all_leaves_the_totals_row_out_and_shows_the_new_figures()
+        {
+            PublicBase.Account = "A-01";
+            DataLayerTests.AddAsset("D401", DateTime.Now.AddMonths(-1).ToString("yyyy-MM-01"), "5", "12000");
+            FreshDatabase.Execute("update Asset set CanZhiLv=0.05 where Asset_code='D401'");
+            Form f = InPanel(new UC_Depreciation());
+            Ui.Find<CheckBox>(f, "IsCheck").Checked = true;
+            Assert.Contains(Depreciate(f), m => m.Contains("折旧完成"));
+            DataGridView grid = Ui.Find<DataGridView>(f, "GridView1");
+            Assert.Equal(190.0, Convert.ToDouble(grid.Rows.Cast<DataGridViewRow>().First(r => Convert.ToString(r.Cells["资产编码"].Value) == "D401").Cells["累计折旧"].Value));
             f.Close();
         }
 

@@ -401,7 +401,7 @@ namespace AMS_Dev
                     object JingE = dgr.Cells[23].Value;
                     if (JingE != null && JingE != System.DBNull.Value)
                         i_JingE.Text = (Convert.ToDecimal(JingE)).ToString("N2");
-                    object Supp_desc = dgr.Cells[24].Value;
+                    object Supp_desc = dgr.Cells["供应商"].Value;
                     if (Supp_desc != null)
                         i_Supp_code.Text = Supp_desc.ToString();
                 }
@@ -884,9 +884,9 @@ namespace AMS_Dev
                 foreach (DataGridViewRow dgvr in GridView1.Rows)
                 {
                     // Column 0 is the checkbox column inserted by GridViewBind. Unchecked rows
-                    // give 0 here and are skipped.
+                    // give 0 here and are skipped, and so is the last row, the totals row.
                     cb = Convert.ToInt32(dgvr.Cells[0].Value);
-                    if (cb == 0)
+                    if (cb == 0 || dgvr.Index == GridView1.RowCount - 1)
                     {
                         continue;
                     }
@@ -913,9 +913,9 @@ namespace AMS_Dev
                     if ((value1 != value7) && (temp11 != temp3 * 12) && month3 > temp11)
                     {
                         // The booked month count jumps straight to the elapsed count, not up by
-                        // one. Months skipped between runs are still charged only once, but the
-                        // next run's denominator shrinks to match.
-                        temp11 = month3;
+                        // one, and stops at the useful life. Months skipped between runs are still
+                        // charged only once, but the next run's denominator shrinks to match.
+                        temp11 = Math.Min(month3, temp3 * 12);
                         // The remaining depreciable amount, cost × (1 − residual rate) minus what
                         // is already accumulated, is spread evenly over the months still left in
                         // the useful life. The month being charged counts as left, hence the

@@ -67,6 +67,8 @@ namespace AMS_Dev.AssetManagement
             Txt_ProvisionMonth.DecimalPlaces = 0;
             Txt_Cate_desc.SelectedIndexChanged += new System.EventHandler(Txt_Cate_desc_SelectedIndexChanged);
             Txt_Dept_desc.SelectedIndexChanged += new System.EventHandler(Txt_Dept_desc_SelectedIndexChanged);
+            foreach (NumericUpDown n in new[] { Txt_AssetCost, Txt_CanZhiLv, Txt_Use_Year, Txt_ProvisionMonth, Txt_LeiJiZheJiu })
+                n.ValueChanged += new System.EventHandler(Card_ValueChanged);
             Field(null, Btn_Save = new SimpleButton(), "Btn_Save", 1, 9, 80);
             Btn_Save.Text = "登记";
             Btn_Save.Click += new System.EventHandler(Btn_Save_Click);

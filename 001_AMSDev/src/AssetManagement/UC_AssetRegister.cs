@@ -100,6 +100,23 @@ namespace AMS_Dev.AssetManagement
             }
         }
 
+        //原值、净残值率、使用年限、已计提月份、累计折旧变化时算出净残值、净值、净额与月折旧额（仍可修改），
+        //月折旧额同资产折旧：剩余可折旧额分摊到剩余月份
+        private void Card_ValueChanged(object sender, EventArgs e)
+        {
+            decimal cost = Txt_AssetCost.Value, rate = Txt_CanZhiLv.Value, spent = Txt_LeiJiZheJiu.Value;
+            decimal months = Txt_Use_Year.Value * 12 - Txt_ProvisionMonth.Value;
+            Put(Txt_JingCanZhi, cost * rate);
+            Put(Txt_JingZhi, cost - spent);
+            Put(Txt_JingE, cost - spent);
+            Put(Txt_YueZheJiuE, months > 0 ? Math.Round((cost * (1 - rate) - spent) / months, 2, MidpointRounding.AwayFromZero) : 0);
+        }
+
+        private static void Put(NumericUpDown box, decimal value)
+        {
+            box.Value = Math.Max(box.Minimum, Math.Min(box.Maximum, value));
+        }
+
         private void Btn_Save_Click(object sender, EventArgs e)
         {
             try

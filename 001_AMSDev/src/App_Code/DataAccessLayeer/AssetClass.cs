@@ -49,12 +49,12 @@ namespace AMS_Dev.App_Code.DataAccessLayeer
             {
                 string strSql = @"insert into Asset(Comp_desc,Nat_desc,Cate_desc,Cla_desc,Asset_code,ItemNo,Asset_desc,Asset_Brand,Asset_style,Dept_desc,Emp_desc,Loc_desc,
                                                     Star_time,Use_year,Pur_desc,Sta_desc,Supp_code,Attn,ProvisionMonth,AssetCost,LeiJiZheJiu,CanZhiLv,
-                                                    DanWeiZheJiu,YueZheJiuE,JingZhi,JingCanZhi,JingE,JianZhiZhunBei,Remark,Account) values ('" + EscapeSql(Comp_desc) + "','" + EscapeSql(Nat_desc) + "','" + EscapeSql(Cate_desc)
+                                                    DanWeiZheJiu,YueZheJiuE,JingZhi,JingCanZhi,JingE,JianZhiZhunBei,Remark,Account,IsRecorded) values ('" + EscapeSql(Comp_desc) + "','" + EscapeSql(Nat_desc) + "','" + EscapeSql(Cate_desc)
                                                     + "','" + EscapeSql(Cla_desc) + "','" + EscapeSql(Asset_code) + "','" + EscapeSql(ItemNo) + "','" + EscapeSql(Asset_desc) + "','" + EscapeSql(Asset_Brand) + "','" + EscapeSql(Asset_style)
                                                     + "','" + EscapeSql(Dept_desc) + "','" + EscapeSql(Emp_desc) + "','" + EscapeSql(Loc_desc) + "','" + EscapeSql(Star_time) + "','" + EscapeSql(Use_year)
                                                     + "','" + EscapeSql(Pur_desc) + "','" + EscapeSql(Sta_desc) + "','" + EscapeSql(Supp_code) + "','" + EscapeSql(Attn) + "','" + EscapeSql(ProvisionMonth)
                                                     + "','" + EscapeSql(AssetCost) + "','" + EscapeSql(LeiJiZheJiu) + "','" + EscapeSql(CanZhiLv) + "','" + EscapeSql(DanWeiZheJiu) + "','" + EscapeSql(YueZheJiuE)
-                                                    + "','" + EscapeSql(JingZhi) + "','" + EscapeSql(JingCanZhi) + "','" + EscapeSql(JingE) + "','" + EscapeSql(JianZhiZhunBei) + "','" + EscapeSql(Remark) + "','" + EscapeSql(Account) + "')";
+                                                    + "','" + EscapeSql(JingZhi) + "','" + EscapeSql(JingCanZhi) + "','" + EscapeSql(JingE) + "','" + EscapeSql(JianZhiZhunBei) + "','" + EscapeSql(Remark) + "','" + EscapeSql(Account) + "','" + (Account == "A-02" ? "1" : "0") + "')";
                 db.ExecuteSQL(strSql);
             }
             catch (Exception ex)

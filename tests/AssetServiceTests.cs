@@ -89,13 +89,18 @@ namespace AMS_Dev.Tests
             return f;
         }
 
+        static void AddOrder(string code, bool returned = false)
+        {
+            AssetServiceClass.Add(code, "", "", "", "", "", "", "", "", "", "");
+            if (returned) AssetServiceClass.UpdateServiceHdrStatus(code, "已归还");
+        }
+
         [Fact]
         public void A_new_order_becomes_the_current_one_and_takes_the_next_asset()
         {
             AssetBorrowTests.Seed();
             DataLayerTests.AddAsset("S101", "2020-01-01", "5", "1000");
-            AssetServiceClass.Add("WX2301", "", "", "", "", "旧维修站", "", "", "", "", "");
-            AssetServiceClass.UpdateServiceHdrStatus("WX2301", "已归还");
+            AddOrder("WX2301", true);
             DataGridView assets;
             Form f = Open(out assets);
             Ui.Type(f, "Txt_AServerCode", "WX2401");
@@ -117,9 +122,8 @@ namespace AMS_Dev.Tests
             AssetBorrowTests.Seed();
             DataLayerTests.AddAsset("S201", "2020-01-01", "5", "1000", "借用中");
             DataLayerTests.AddAsset("S202", "2020-01-01", "5", "1000");
-            AssetServiceClass.Add("WX2501", "", "", "", "", "", "", "", "", "", "");
-            AssetServiceClass.Add("WX2502", "", "", "", "", "", "", "", "", "", "");
-            AssetServiceClass.UpdateServiceHdrStatus("WX2502", "已归还");
+            AddOrder("WX2501");
+            AddOrder("WX2502", true);
             DataGridView assets;
             Form f = Open(out assets);
             Ui.Type(f, "Txt_AServerCode", "WX2501");
@@ -130,7 +134,6 @@ namespace AMS_Dev.Tests
             Assert.Equal(new[] { "该维修单已归还，不能加入资产" }, Ui.Click(f, "Btn_AddLine"));
             Ui.Type(f, "Txt_AServerCode", "WX2501");
             Assert.Empty(Ui.Click(f, "Btn_AddLine"));
-            Ui.Type(f, "Txt_AServerCode", "WX2502");
             Assert.Equal("0", Scalar("select count(*) from AssetService_lin where Asset_code='S201' or AServerCode='WX2502'"));
             f.Close();
 

@@ -41,25 +41,29 @@ namespace AMS_Dev.Tests
             return Ui.Find<DataGridView>(f, "GridView1").Rows.Cast<DataGridViewRow>().Select(r => Convert.ToString(r.Cells["资产编码"].Value)).ToArray();
         }
 
+        private static DataGridViewRow Row(Form f, string code)
+        {
+            return Ui.Find<DataGridView>(f, "GridView1").Rows.Cast<DataGridViewRow>().First(r => Convert.ToString(r.Cells["资产编码"].Value) == code);
+        }
+
         [Fact]
         public void A_registered_asset_gets_its_first_month_and_an_unticked_one_none()
         {
             PublicBase.Account = "A-01";
             string start = DateTime.Now.AddMonths(-1).ToString("yyyy-MM-01");
             // 净残值率 0.05 and 使用年限 5 are the card's defaults
-            Form r = Ui.Host(new AMS_Dev.AssetManagement.UC_AssetRegister());
-            Ui.Type(r, "Txt_Asset_code", "D001");
-            Ui.Type(r, "Txt_Asset_desc", "电脑");
-            Ui.Type(r, "Txt_Star_time", start);
-            Ui.Find<NumericUpDown>(r, "Txt_AssetCost").Value = 12000;
-            Assert.Equal(new[] { 600m, 12000m, 190m }, new[] { "Txt_JingCanZhi", "Txt_JingZhi", "Txt_YueZheJiuE" }.Select(n => Ui.Find<NumericUpDown>(r, n).Value));
-            Assert.Equal(new[] { "保存成功" }, Ui.Click(r, "Btn_Save"));
-            r.Close();
+            Form reg = Ui.Host(new AMS_Dev.AssetManagement.UC_AssetRegister());
+            Ui.Type(reg, "Txt_Asset_code", "D001");
+            Ui.Type(reg, "Txt_Asset_desc", "电脑");
+            Ui.Type(reg, "Txt_Star_time", start);
+            Ui.Find<NumericUpDown>(reg, "Txt_AssetCost").Value = 12000;
+            Assert.Equal(new[] { 600m, 12000m, 190m }, new[] { "Txt_JingCanZhi", "Txt_JingZhi", "Txt_YueZheJiuE" }.Select(n => Ui.Find<NumericUpDown>(reg, n).Value));
+            Assert.Equal(new[] { "保存成功" }, Ui.Click(reg, "Btn_Save"));
+            reg.Close();
             DataLayerTests.AddAsset("D002", start, "5", "12000");
             FreshDatabase.Execute("update Asset set CanZhiLv=0.05 where Asset_code='D002'");
             Form f = InPanel(new UC_Depreciation());
-            DataGridView grid = Ui.Find<DataGridView>(f, "GridView1");
-            grid.Rows.Cast<DataGridViewRow>().First(r2 => Convert.ToString(r2.Cells["资产编码"].Value) == "D001").Cells[0].Value = true;
+            Row(f, "D001").Cells[0].Value = true;
             Assert.Contains(Depreciate(f), m => m.Contains("折旧完成"));
             // (12000 × 0.95 − 0) / (60 − 0) = 190 a month, one month booked.
             Assert.Equal(1, Convert.ToInt32(Col("D001", "ProvisionMonth")));
@@ -101,8 +105,7 @@ namespace AMS_Dev.Tests
             DataLayerTests.AddAsset("D301", DateTime.Now.AddMonths(-62).ToString("yyyy-MM-01"), "5", "12000");
             FreshDatabase.Execute("update Asset set CanZhiLv=0.05, ProvisionMonth=58, LeiJiZheJiu=11020, JingZhi=980, JingE=980, JingCanZhi=600 where Asset_code='D301'");
             Form f = InPanel(new UC_Depreciation());
-            Ui.Pick(Ui.Find<DataGridView>(f, "GridView1"), "资产编码", "D301");
-            Ui.Find<DataGridView>(f, "GridView1").CurrentRow.Cells[0].Value = true;
+            Row(f, "D301").Cells[0].Value = true;
             Assert.Contains(Depreciate(f), m => m.Contains("折旧完成"));
             Assert.Equal(new[] { 60.0, 380.0, 11400.0, 600.0 }, new[] { "ProvisionMonth", "YueZheJiuE", "LeiJiZheJiu", "JingZhi" }.Select(c => Convert.ToDouble(Col("D301", c))));
             f.Close();
@@ -117,8 +120,7 @@ namespace AMS_Dev.Tests
             Form f = InPanel(new UC_Depreciation());
             Ui.Find<CheckBox>(f, "IsCheck").Checked = true;
             Assert.Contains(Depreciate(f), m => m.Contains("折旧完成"));
-            DataGridView grid = Ui.Find<DataGridView>(f, "GridView1");
-            Assert.Equal(190.0, Convert.ToDouble(grid.Rows.Cast<DataGridViewRow>().First(r => Convert.ToString(r.Cells["资产编码"].Value) == "D401").Cells["累计折旧"].Value));
+            Assert.Equal(190.0, Convert.ToDouble(Row(f, "D401").Cells["累计折旧"].Value));
             f.Close();
         }
 

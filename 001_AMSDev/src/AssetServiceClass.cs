@@ -53,7 +53,7 @@ namespace AMS_Dev
                  string SqlStr = @"select AServerCode,RepairComp_desc,RepairDept_desc ,
                               RepairEmp_desc,RepairTime,MaintenUnits,
                               Contact,ContactPhone,Attn,ExpectedTime,
-                              Reason,Status FROM AssetService_hdr  where AServerCode='" + SqlEscape(AServerCode) + "'";
+                              Reason FROM AssetService_hdr  where AServerCode='" + SqlEscape(AServerCode) + "'";
                  return db.GetDataTable(SqlStr);
              }
              catch (Exception ex)

@@ -190,7 +190,7 @@ namespace AMS_Dev.AssetService
                 if (code == "" || AssetServiceClass.GetList(code).Rows.Count == 0) { MessageBox.Show("请先保存维修单"); return; }
                 if (asset == "") { MessageBox.Show("请选择资产"); return; }
                 if (Convert.ToInt32(AssetServiceClass.GetExist(code, asset).Rows[0][0]) > 0) { MessageBox.Show("该资产已在维修单中"); return; }
-                if (AssetServiceClass.GetList(code).Rows[0]["Status"].ToString() != "维修中") { MessageBox.Show("该维修单已归还，不能加入资产"); return; }
+                if (AssetServiceClass.GetList().Select("维修单编号='" + code.Replace("'", "''") + "'")[0]["维修状态"].ToString() != "维修中") { MessageBox.Show("该维修单已归还，不能加入资产"); return; }
                 string sta = Cell(dataGridView_Asset, "资产状态");
                 if (sta == "维修中" || sta == "借用中" || sta == "租赁中") { MessageBox.Show("该资产" + sta + "，不能加入"); return; }
                 AssetServiceClass.InAssetServiceLin(code, asset, sta);

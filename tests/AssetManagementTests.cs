@@ -110,6 +110,14 @@ namespace AMS_Dev.Tests
             Assert.Equal(1, Count("AssetMaintain where Asset_code='M100' and Asset_desc='资产M100' and AM_Attn='admin'"));
             f.Close();
 
+            // M101 has no start date: its card doesn't load, and Submit can't overwrite it with defaults
+            DataLayerTests.AddAsset("M101", "", "5", "300");
+            Form card = null;
+            Ui.Run(() => card = Ui.Host(new Form_AssetMaintain("M101")));
+            Ui.Click(card, "Submit");
+            Assert.Equal(300.0, Convert.ToDouble(FreshDatabase.Execute("select AssetCost from Asset where Asset_code='M101'")));
+            card.Close();
+
             PublicBase.Account = "A-02";
             f = Ui.Host(new UC_AssetMaintain());
             Assert.Equal(new[] { "请选择要变更的资产" }, Ui.Click(f, "Btn_Maintain"));

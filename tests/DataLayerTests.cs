@@ -67,7 +67,20 @@ namespace AMS_Dev.Tests
         {
             DataBase db = new DataBase();
             Assert.Equal(-1, db.ExecuteSQL("update NoSuchTable set x=1"));
-            Assert.Throws<IndexOutOfRangeException>(() => db.GetDataTable("select x from NoSuchTable"));
+            Assert.Contains("NoSuchTable", Assert.ThrowsAny<Exception>(() => db.GetDataTable("select x from NoSuchTable")).Message);
+            // OleDbParameter is named through the program: System.Data holds one too
+            Type parameter = typeof(DataBase).Assembly.GetType("System.Data.OleDb.OleDbParameter");
+            Array args = Array.CreateInstance(parameter, 1);
+            args.SetValue(Activator.CreateInstance(parameter, "x", 1), 0);
+            Exception error = Assert.ThrowsAny<Exception>(() => typeof(DataBase).GetMethod("GetDataTable", new[] { typeof(string), args.GetType() }).Invoke(db, new object[] { "select x from NoSuchTable where x=?", args }));
+            Assert.Contains("NoSuchTable", error.InnerException.Message);
+            Assert.Contains("NoSuchTable", Assert.ThrowsAny<Exception>(() => db.GetDataSet("select x from NoSuchTable", "T")).Message);
+            Assert.IsNotType<IndexOutOfRangeException>(Assert.ThrowsAny<Exception>(() => new MissingFile().GetDataTable("select 1")));
+        }
+
+        class MissingFile : DataBase
+        {
+            public MissingFile() { ConnectionString = "Data Source=NoSuchFile.db"; }
         }
 
         [Fact]

@@ -88,12 +88,17 @@ namespace AMS_Dev.Tests
             Assert.DoesNotContain("D201", Codes(f));
             Ui.Pick(Ui.Find<DataGridView>(f, "GridView1"), "资产编码", "D101");
             Assert.Equal("S01", Ui.Find<Control>(f, "i_Supp_code").Text);
-            f.Close();
             PublicBase.Account = "A-02";
-            f = InPanel(new UC_Depreciation());
-            Assert.Contains("D201", Codes(f));
-            Assert.DoesNotContain("D101", Codes(f));
+            Form g = InPanel(new UC_Depreciation());
+            Assert.Contains("D201", Codes(g));
+            Assert.DoesNotContain("D101", Codes(g));
+            // the first copy, still open, searches its own set
+            Ui.Find<DateTimePicker>(f, "s_Star_time").Value = new DateTime(2000, 1, 1);
+            Ui.Run(() => Ui.Find<ToolStrip>(f, "toolStrip1").Items["Search"].PerformClick());
+            Assert.Contains("D101", Codes(f));
+            Assert.DoesNotContain("D201", Codes(f));
             f.Close();
+            g.Close();
             PublicBase.Account = "A-01";
         }
 

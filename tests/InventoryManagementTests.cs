@@ -3,6 +3,7 @@ using System.Data;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
+using AMS_Dev.App_Code.DataAccessLayeer;
 using AMS_Dev.App_Code.SupperClass;
 using AMS_Dev.InventoryManagement;
 using Mono.Data.Sqlite;
@@ -60,6 +61,8 @@ namespace AMS_Dev.Tests
             Directory.CreateDirectory(Handheld);
             Assert.Equal(new[] { "下载成功" }, Ui.Click(f, "Btn_Download"));
             Assert.Equal(2L, OnDevice("select count(*) from Trackhht where Track_no='PD01' and Asset_code in ('P001','P002')"));
+            // the file is there already: the export stops at its creation
+            Assert.Contains("already exists", Assert.ThrowsAny<Exception>(() => Ui.Run(() => InventoryTasksClass.DownloadTasks("PD01"))).Message);
 
             // 手持：P001 已盘、位置变了；扫到任务外的 P003（盘盈）；P002 未盘
             OnDevice(@"update Trackhht set track_status='1',New_Dept_desc=Dept_desc,New_Emp_desc=Emp_desc,New_Sta_desc=Sta_desc,New_Loc_desc='二楼' where Asset_code='P001';

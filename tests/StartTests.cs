@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
@@ -68,6 +69,11 @@ namespace AMS_Dev.Tests
             Form_SystmeMain main = LogIn(login);
             int exits = 0;
             main.FormClosing += (s, e) => { if (e.CloseReason == CloseReason.ApplicationExitCall) exits++; };
+            Common.isPrinting = true;
+            List<string> said = Ui.Run(() => main.Close());
+            Common.isPrinting = false;
+            Assert.Equal(new[] { "打印线程没有结束,请先停止打印" }, said);
+            Assert.True(main.Visible);
             main.Close();
             Application.DoEvents();
             Assert.Equal(1, exits);
@@ -99,11 +105,12 @@ namespace AMS_Dev.Tests
             Assert.Empty(Ui.Run(() => item.Links[0].LinkControl.PerformClick()));
 
             Control panel = Ui.Find<Control>(main, "panelControl1");
-            Assert.IsType<UC_AssetRegister>(panel.Controls.Cast<Control>().Single());
+            Control screen = Assert.IsType<UC_AssetRegister>(panel.Controls.Cast<Control>().Single());
             Assert.Equal("当前页面：资产登记管理", Field<BarButtonItem>(main, "LoginMenu").Caption);
 
             Field<BarButtonItem>(main, "bar_ReturnMain").PerformClick();
             Assert.Empty(panel.Controls);
+            Assert.True(screen.IsDisposed);
             Assert.Equal("当前页面：系统主界面", Field<BarButtonItem>(main, "LoginMenu").Caption);
             Drop(main);
         }

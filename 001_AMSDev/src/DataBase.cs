@@ -54,7 +54,7 @@ namespace AMS_Dev
                 {
                     Connection = new OleDbConnection(ConnectionString);
                 }
-                catch (Exception ex) { }
+                catch (Exception ex) { throw ex; }
             }
             //打开连接
             if (Connection.State.Equals(ConnectionState.Closed))
@@ -63,7 +63,7 @@ namespace AMS_Dev
                 {
                     Connection.Open();
                 }
-                catch (Exception ex) { }
+                catch (Exception ex) { throw ex; }
             }
         }
 
@@ -110,7 +110,8 @@ namespace AMS_Dev
             catch (Exception ex)
             {
                 // A failed query yields null rather than an exception, so callers must check for
-                // null before reading.
+                // null before reading. No reader holds the connection, so it is closed here.
+                Close();
                 return null;
             }
         }
@@ -123,12 +124,11 @@ namespace AMS_Dev
             try
             {
                 OleDbDataAdapter objDataAdapter = new OleDbDataAdapter(SqlString, Connection);
-                // Fill errors are swallowed; on failure the DataSet comes back with no tables, and
-                // Tables[0] in the callers then throws instead of the database error.
                 objDataAdapter.Fill(DataSet1);
             }
             catch (Exception ex)
             {
+                throw ex;
             }
             finally
             {
@@ -150,6 +150,7 @@ namespace AMS_Dev
             }
             catch (Exception ex)
             {
+                throw ex;
             }
             finally
             {
@@ -163,8 +164,6 @@ namespace AMS_Dev
         //获取DataTable
         public DataTable GetDataTable(string SqlString)
         {
-              // GetDataSet never throws on a query error, so an empty DataSet reaches here and
-              // Tables[0] fails with an index error.
               DataSet DataSet1 = GetDataSet(SqlString);
             DataSet1.CaseSensitive = false;
             return DataSet1.Tables[0];
@@ -186,14 +185,13 @@ namespace AMS_Dev
             }
             catch (Exception ex)
             {
+                throw ex;
             }
             finally
             {
                 //关闭连接
                 Close();
             }
-            // A failed Fill leaves no table, so Tables[0] throws here after the connection is
-            // already closed.
             DataSet1.CaseSensitive = false;
             return DataSet1.Tables[0];
         }
@@ -201,8 +199,8 @@ namespace AMS_Dev
         //获取DataRow
         public DataRow GetDataRow(string SqlString)
         {
-            // Returns only the first row; null means the query ran and matched nothing, but a
-            // failed query throws at Tables[0].
+            // Returns only the first row; null means the query ran and matched nothing, and a
+            // failed query throws its database error.
             DataSet DataSet1 = GetDataSet(SqlString);
             DataSet1.CaseSensitive = false;
             if (DataSet1.Tables[0].Rows.Count > 0)

@@ -35,8 +35,8 @@ namespace AMS_Dev
         /// </summary>
         private void BT_Clear_Click(object sender, EventArgs e)
         {
-            // Any exception thrown in here, including one from a delete partway through, is
-            // swallowed with no message. Tables emptied before the failure stay emptied.
+            // An exception thrown in here, including one from a delete partway through, is shown
+            // as a failure. Tables emptied before the failure stay emptied.
             try
             {
                 DialogResult dr;
@@ -118,9 +118,9 @@ namespace AMS_Dev
                     ComboxCheck_Style();
                 }
             }
-            catch
+            catch (Exception ex)
             {
-
+                MessageBox.Show("数据库清理失败！" + ex.Message, "错误提示", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
 

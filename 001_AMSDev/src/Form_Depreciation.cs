@@ -15,12 +15,12 @@ namespace AMS_Dev
         private static DataSet ds = new DataSet();
         /// <summary>
         /// Static fields are shared by all instances of this form. Opening a second copy overwrites
-        /// Account and the temp values of the first.
+        /// the temp values of the first; Account and the checkbox column belong to each copy.
         /// </summary>
-        private static DataGridViewCheckBoxColumn checkColumn = new DataGridViewCheckBoxColumn(false);
+        private DataGridViewCheckBoxColumn checkColumn = new DataGridViewCheckBoxColumn(false);
        
         private static int cb = 0;
-        private static string Account = "";
+        private string Account = "";
      
         public Form_Depreciation( string Acc)
         {
@@ -276,9 +276,8 @@ namespace AMS_Dev
                           "Use_year as 使用年限,Pur_desc as 购置方式,Sta_desc as 资产状态,Case ProvisionMonth when '' then '0' else ProvisionMonth end  as 已计提月份,AssetCost as 本币原值,LeiJiZheJiu  as 累计折旧,CanZhiLv  as 净残值率,DanWeiZheJiu  as 单位折旧,YueZheJiuE  as 月折旧额,JingZhi  as 净值,JingCanZhi  as 净残值,JingE  as 净额," +
                           "DATEDIFF (m , Star_time , getdate() ) as 计提月份,Supp_code as 供应商 from Asset where IsQuit='0' and IsRecorded='" + Account + "' order by Star_time desc";
                 DataTable dt = db.GetDataTable(strSql);
-                // The totals are summed over the whole Asset table with no filter. They do not
-                // follow the IsQuit, IsRecorded or search conditions used for the listed rows.
-                strSql = "SELECT Sum(AssetCost) as 本币原值,Sum(LeiJiZheJiu) as 累计折旧 from Asset";
+                // The totals are summed over the listed rows' conditions.
+                strSql = "SELECT Sum(AssetCost) as 本币原值,Sum(LeiJiZheJiu) as 累计折旧 from Asset where IsQuit='0' and IsRecorded='" + Account + "'";
                 DataRow dr = db.GetDataRow(strSql);
                 // A synthetic totals row is appended as the last row. For this reason the count
                 // below subtracts 1, and RowEnter ignores the last row.
@@ -295,8 +294,7 @@ namespace AMS_Dev
                 GridView1.Columns["净值"].DefaultCellStyle.Format = "N2";
                 GridView1.Columns["净残值"].DefaultCellStyle.Format = "N2";
                 GridView1.Columns["净额"].DefaultCellStyle.Format = "N2";
-                // checkColumn is static, so one column instance is shared by every open copy of
-                // this form.
+                // Each copy of this form has its own checkColumn.
                 checkColumn.ThreeState = false;
                 // Inserting at index 0 shifts every data column right by one. RowEnter reads its
                 // cells by these shifted indexes, for example Cells[1] for 机构名称.
@@ -518,11 +516,11 @@ namespace AMS_Dev
             try
             {
                 strSql = "SELECT Comp_desc as 机构名称,Nat_desc as 资产性质,Cate_desc as 资产类别,Cla_desc as 资产分类,Asset_code as 资产编码,Asset_desc as 资产名称,Asset_style as 资产型号,Dept_desc as 使用部门,Emp_desc as 使用人,Loc_desc as 保管位置,Star_time as 开始使用日期," +
-                     "Use_year as 使用年限,Pur_desc as 购置方式,Sta_desc as 资产状态,ProvisionMonth as 已计提月份,AssetCost as 本币原值,LeiJiZheJiu as 累计折旧,CanZhiLv as 净残值率,DanWeiZheJiu as 单位折旧,YueZheJiuE as 月折旧额,JingZhi as 净值,JingCanZhi as 净残值,JingE as 净额,Supp_code as 供应商 from Asset ";
+                     "Use_year as 使用年限,Pur_desc as 购置方式,Sta_desc as 资产状态,Case ProvisionMonth when '' then '0' else ProvisionMonth end as 已计提月份,AssetCost as 本币原值,LeiJiZheJiu as 累计折旧,CanZhiLv as 净残值率,DanWeiZheJiu as 单位折旧,YueZheJiuE as 月折旧额,JingZhi as 净值,JingCanZhi as 净残值,JingE as 净额,Supp_code as 供应商 from Asset ";
                 string str_Where = ReturnStrWhere();
                 strSql += str_Where;
                 DataTable dt = db.GetDataTable(strSql);
-                strSql = "SELECT Sum(AssetCost) as 本币原值,Sum(LeiJiZheJiu) as 累计折旧 from Asset";
+                strSql = "SELECT Sum(AssetCost) as 本币原值,Sum(LeiJiZheJiu) as 累计折旧 from Asset" + str_Where;
                 DataRow dr = db.GetDataRow(strSql);
                 DataRow ddr = dt.NewRow();
                 ddr["机构名称"] = "资产总值：";

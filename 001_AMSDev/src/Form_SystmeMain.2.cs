@@ -31,6 +31,7 @@ namespace AMS_Dev
             LoginUser.Caption = "当前登陆用户：" + PublicBase.User_name;
             Role_code = PublicBase.Role_code;
             Account = PublicBase.Account;
+            panelControl1.ControlRemoved += delegate(object sender, ControlEventArgs e) { e.Control.Dispose(); };
         }
 
         /// <summary>
@@ -209,8 +210,8 @@ namespace AMS_Dev
         {
             // Every page handler follows the same order. It switches to the first tab, clears the
             // host panel, adds one new control, docks it to fill, and then sets the page caption.
-            // Clearing first keeps exactly one page in the panel at a time. Clear only detaches
-            // the old control and does not dispose it.
+            // Clearing first keeps exactly one page in the panel at a time. The control Clear
+            // removes is disposed by the panel's ControlRemoved handler.
             xtraTabControl1.SelectedTabPage = xtraTabPage1;
             panelControl1.Controls.Clear();
             UC_AssetRegister ucassetregister = new UC_AssetRegister();
@@ -404,6 +405,7 @@ namespace AMS_Dev
             // caption changes only after the dialog closes.
             Form_PrintConfig uc = new Form_PrintConfig();
             uc.ShowDialog();
+            uc.Dispose();
             LoginMenu.Caption = "当前页面：条码打印配置";
         }
         /// <summary>
@@ -581,12 +583,13 @@ namespace AMS_Dev
         /// </summary>
         private void Form_主窗体_FormClosing(object sender, FormClosingEventArgs e)
         {
-            // During printing, the message is shown but e.Cancel is not set, so the close still
-            // goes ahead. Application.Exit is called only when no print job is running, and not
-            // again for the close that Application.Exit itself makes.
+            // During printing, the message is shown and the close is cancelled. Application.Exit
+            // is called only when no print job is running, and not again for the close that
+            // Application.Exit itself makes.
             if (Common.isPrinting)
             {
                 MessageBox.Show("打印线程没有结束,请先停止打印");
+                e.Cancel = true;
             }
             else if (e.CloseReason != CloseReason.ApplicationExitCall) Application.Exit();
         }

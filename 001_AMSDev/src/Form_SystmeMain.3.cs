@@ -57,6 +57,7 @@ namespace AMS_Dev
             // ShowDialog blocks until the dialog closes. The caption therefore changes only
             // afterwards, and the panel cleared above stays empty.
             Form_TempObj_Form_Configuration.ShowDialog();
+            Form_TempObj_Form_Configuration.Dispose();
             LoginMenu.Caption = "当前页面：系统编号设置";
         }
 
@@ -80,6 +81,7 @@ namespace AMS_Dev
             panelControl1.Controls.Clear();
             Form_DataBackup Form_TempObj_Form_DataBackup = new Form_DataBackup();
             Form_TempObj_Form_DataBackup.ShowDialog();
+            Form_TempObj_Form_DataBackup.Dispose();
             LoginMenu.Caption = "当前页面：系统数据备份";
         }
 
@@ -88,6 +90,7 @@ namespace AMS_Dev
             panelControl1.Controls.Clear();
             Form_DataClear Form_TempObj_Form_DataClear = new Form_DataClear();
             Form_TempObj_Form_DataClear.ShowDialog();
+            Form_TempObj_Form_DataClear.Dispose();
             LoginMenu.Caption = "当前页面：系统数据清理";
         }
 
@@ -96,6 +99,7 @@ namespace AMS_Dev
             panelControl1.Controls.Clear();
             Form_Account Form_TempObj_Form_Account = new Form_Account();
             Form_TempObj_Form_Account.ShowDialog();
+            Form_TempObj_Form_Account.Dispose();
             LoginMenu.Caption = "当前页面：帐套管理";
         } 
 
@@ -104,6 +108,7 @@ namespace AMS_Dev
             panelControl1.Controls.Clear();
             Form_PwdModify Form_TempObj_Form_PwdModify = new Form_PwdModify();
             Form_TempObj_Form_PwdModify.ShowDialog();
+            Form_TempObj_Form_PwdModify.Dispose();
             LoginMenu.Caption = "当前页面：密码修改";
         }
 

@@ -138,6 +138,7 @@ namespace AMS_Dev.AssetManagement
 
                 // If this lookup or any list binding above fails, no field is filled, and Use_Year
                 // keeps 5 and CanZhiLv keeps 0.05, the decimal with scale 2 set in the designer.
+                // Submit is then disabled, so those defaults can't overwrite the asset.
                 DataTable table = AssetMaintainClass.GetList(Asset_code);
                 Txt_Comp_desc.Text = table.Rows[0]["Comp_desc"].ToString();
                 Txt_Nat_desc.Text = table.Rows[0]["Nat_desc"].ToString();
@@ -152,7 +153,8 @@ namespace AMS_Dev.AssetManagement
                 Txt_Emp_desc.Text = table.Rows[0]["Emp_desc"].ToString();
                 Txt_Loc_desc.Text = table.Rows[0]["Loc_desc"].ToString();
                 // An empty or non-numeric column becomes "" or bad text and throws here or below.
-                // The catch then leaves every later field at its designer default.
+                // The catch then leaves every later field at its designer default and disables
+                // Submit.
                 Txt_Star_time.DateTime = Convert.ToDateTime(table.Rows[0]["Star_time"].ToString());
                 Txt_Use_Year.Value = Convert.ToDecimal(table.Rows[0]["Use_Year"].ToString());
                 Txt_Pur_desc.Text = table.Rows[0]["Pur_desc"].ToString();
@@ -177,6 +179,7 @@ namespace AMS_Dev.AssetManagement
             catch (Exception Ex)
             {
                 MessageBox.Show("数据绑定失败" + Ex.Message);
+                Submit.Enabled = false;
             }
         }
 

@@ -201,9 +201,8 @@ namespace AMS_Dev.App_Code.DataAccessLayeer
                 else
                 {
                     // The order matters. CreatDatabase creates the file and all five tables that
-                    // the following inserts write into. It catches its own failure and shows a
-                    // message, so the later steps still run even when the file or tables were not
-                    // created.
+                    // the following inserts write into. Its failure is passed on, so the later
+                    // steps don't run when the file or tables were not created.
                     CreatDatabase(); //创建数据库
                     // Each Creat* step catches and reports its own errors. A failure in one step
                     // does not stop the steps after it.
@@ -225,11 +224,12 @@ namespace AMS_Dev.App_Code.DataAccessLayeer
         /// </summary>
         public static void UpLoadTasks()
         {
+            SqlCeConnection conn = null;
             try
             {
                 // Results are read from TrackRapi.Finish_SqlCe_DB, which is a separate file from
                 // TrackRapi.PC_FilePatch written by DownloadTasks.
-                SqlCeConnection conn = new SqlCeConnection("Data Source=" + TrackRapi.Finish_SqlCe_DB);
+                conn = new SqlCeConnection("Data Source=" + TrackRapi.Finish_SqlCe_DB);
                 conn.Open();
                 DataSet ds = new DataSet();
                 string str = @"SELECT Asset_code, Track_no, Asset_desc, Dept_desc, New_Dept_desc, Emp_desc, 
@@ -287,6 +287,10 @@ namespace AMS_Dev.App_Code.DataAccessLayeer
             {
                 throw ex;                
             }
+            finally
+            {
+                if (conn != null) conn.Close();
+            }
         }
 
         /// <summary>
@@ -294,13 +298,15 @@ namespace AMS_Dev.App_Code.DataAccessLayeer
         /// </summary>
         public static void CreatDatabase()
         {
+            SqlCeConnection conn = null;
+            SqlCeEngine ce = null;
             try
             {
-                // SqlCeEngine.CreateDatabase throws if the file already exists. That failure ends
-                // up in the catch below along with any other error in this block.
-                SqlCeEngine ce = new SqlCeEngine("Data Source=" + TrackRapi.PC_FilePatch);
+                // SqlCeEngine.CreateDatabase throws if the file already exists. That failure, like
+                // any other error in this block, is passed on to the caller.
+                ce = new SqlCeEngine("Data Source=" + TrackRapi.PC_FilePatch);
                 ce.CreateDatabase();
-                SqlCeConnection conn = new SqlCeConnection("Data Source=" + TrackRapi.PC_FilePatch);
+                conn = new SqlCeConnection("Data Source=" + TrackRapi.PC_FilePatch);
                 conn.Open();
                 SqlCeCommand cmd1 = conn.CreateCommand();
                 // Asset_code is the primary key. Within one exported task, each asset code may
@@ -319,16 +325,18 @@ namespace AMS_Dev.App_Code.DataAccessLayeer
                 cmd1.CommandText = "Create Table Status(Sta_code nvarchar(50) PRIMARY KEY,Sta_desc nvarchar(50))";
                 cmd1.ExecuteNonQuery();
 
-                // This is skipped when any statement above throws. In that case the engine and
-                // connection are left open.
+                // When a statement above throws, the finally below releases them instead.
                 ce.Dispose();
                 conn.Close();
             }
-            catch
+            catch (Exception ex)
             {
-                // This message is shown for every failure in the block, not only for duplicate
-                // codes. The exception is not rethrown.
-                MessageBox.Show("创建数据库失败,您的盘点数据存在资产条码重复字段!");
+                throw ex;
+            }
+            finally
+            {
+                if (ce != null) ce.Dispose();
+                if (conn != null) conn.Close();
             }
         }
 
@@ -338,6 +346,7 @@ namespace AMS_Dev.App_Code.DataAccessLayeer
         /// <param name="track_no"></param>
         public static void CreatTrack(string track_no)
         {
+            SqlCeConnection conn = null;
             try
             {
                 // The join with the header and track_done = '0' keeps processed tasks out. For
@@ -353,7 +362,7 @@ namespace AMS_Dev.App_Code.DataAccessLayeer
                     MessageBox.Show("请选择未处理的盘点任务进行下载!");
                     return;
                 }
-                SqlCeConnection conn = new SqlCeConnection("Data Source=" + TrackRapi.PC_FilePatch);
+                conn = new SqlCeConnection("Data Source=" + TrackRapi.PC_FilePatch);
                 conn.Open();
                 // One command and one parameter set are reused for every row. Only the values
                 // change on each pass.
@@ -420,6 +429,10 @@ namespace AMS_Dev.App_Code.DataAccessLayeer
             {
                 MessageBox.Show("插入盘点表时出错！" + ex.Message);
             }
+            finally
+            {
+                if (conn != null) conn.Close();
+            }
         }
 
         /// <summary>
@@ -427,6 +440,7 @@ namespace AMS_Dev.App_Code.DataAccessLayeer
         /// </summary>
         public static void CreatDepartment()
         {
+            SqlCeConnection conn = null;
             try
             {
                 // The whole Department table is copied with no filter by task. The same holds for
@@ -436,7 +450,7 @@ namespace AMS_Dev.App_Code.DataAccessLayeer
                 // This writes into the Department table created by CreatDatabase. If the file
                 // already held rows with the same Dept_code, the primary key rejects them and the
                 // catch reports it.
-                SqlCeConnection conn = new SqlCeConnection("Data Source=" + TrackRapi.PC_FilePatch);
+                conn = new SqlCeConnection("Data Source=" + TrackRapi.PC_FilePatch);
                 conn.Open();
                 SqlCeCommand cmd2 = conn.CreateCommand();
                 SqlCeParameter p2 = null;
@@ -467,6 +481,10 @@ namespace AMS_Dev.App_Code.DataAccessLayeer
             {
                 MessageBox.Show("创建部门表失败" + ex.Message);
             }
+            finally
+            {
+                if (conn != null) conn.Close();
+            }
         }
 
         /// <summary>
@@ -474,13 +492,14 @@ namespace AMS_Dev.App_Code.DataAccessLayeer
         /// </summary>
         public static void CreatEmployee()
         {
+            SqlCeConnection conn = null;
             try
             {
                 string str = "select Emp_code,Emp_desc from Employee";
                 // The copy follows the same pattern as CreatDepartment: all rows go in, Emp_code
                 // is the key, and an empty source shows a message.
                 DataTable dt = db.GetDataTable(str);
-                SqlCeConnection conn = new SqlCeConnection("Data Source=" + TrackRapi.PC_FilePatch);
+                conn = new SqlCeConnection("Data Source=" + TrackRapi.PC_FilePatch);
                 conn.Open();
                 SqlCeCommand cmd3 = conn.CreateCommand();
                 SqlCeParameter p3 = null;
@@ -511,6 +530,10 @@ namespace AMS_Dev.App_Code.DataAccessLayeer
             {
                 MessageBox.Show("创建保管人表失败" + ex.Message);
             }
+            finally
+            {
+                if (conn != null) conn.Close();
+            }
         }
 
         /// <summary>
@@ -518,6 +541,7 @@ namespace AMS_Dev.App_Code.DataAccessLayeer
         /// </summary>
         public static void CreatLocation()
         {
+            SqlCeConnection conn = null;
             try
             {
                 string str = "select Loc_code,Loc_desc from Location";
@@ -525,7 +549,7 @@ namespace AMS_Dev.App_Code.DataAccessLayeer
                 // in the handheld table.
                 DataTable dt = db.GetDataTable(str);
 
-                SqlCeConnection conn = new SqlCeConnection("Data Source=" + TrackRapi.PC_FilePatch);
+                conn = new SqlCeConnection("Data Source=" + TrackRapi.PC_FilePatch);
                 conn.Open();
                 SqlCeCommand cmd5 = conn.CreateCommand();
                 SqlCeParameter p5 = null;
@@ -556,6 +580,10 @@ namespace AMS_Dev.App_Code.DataAccessLayeer
             {
                 MessageBox.Show("创建保管位置表失败" + ex.Message);
             }
+            finally
+            {
+                if (conn != null) conn.Close();
+            }
         }
 
         /// <summary>
@@ -563,13 +591,14 @@ namespace AMS_Dev.App_Code.DataAccessLayeer
         /// </summary>
         public static void CreatStatus()
         {
+            SqlCeConnection conn = null;
             try
             {
                 string str = "select Sta_code,Sta_desc from Status";
                 // The copy follows the same pattern as CreatDepartment, with Sta_code as the key
                 // in the handheld table.
                 DataTable dt = db.GetDataTable(str);
-                SqlCeConnection conn = new SqlCeConnection("Data Source=" + TrackRapi.PC_FilePatch);
+                conn = new SqlCeConnection("Data Source=" + TrackRapi.PC_FilePatch);
                 conn.Open();
                 SqlCeCommand cmd6 = conn.CreateCommand();
                 SqlCeParameter p6 = null;
@@ -600,6 +629,10 @@ namespace AMS_Dev.App_Code.DataAccessLayeer
             catch (Exception ex)
             {
                 MessageBox.Show("创建资产状态表失败" + ex.Message);
+            }
+            finally
+            {
+                if (conn != null) conn.Close();
             }
         }
     }

@@ -181,6 +181,7 @@ namespace AMS_Dev.Tests
             Assert.EndsWith(sum.ToString("N2"), label);
 
             Ui.Type(f, "Txt_Asset_code", "P002");
+            Ui.Type(f, "Txt_Asset_desc", "资产P002");
             Ui.Click(f, "Btn_Search");
             Assert.Single(grid.Rows.Cast<DataGridViewRow>());
             Assert.EndsWith("2,000.00", Ui.Find<Control>(f, "labelMessage").Text);

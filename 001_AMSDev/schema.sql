@@ -361,7 +361,7 @@ CREATE TABLE [Function] (
     [index]         INTEGER
 );
 
--- RoleRight: RoleClass.cs, Form_SystmeMain.2.cs
+-- RoleRight: RoleClass.cs, Form_SystmeMain.Navigation.cs
 CREATE TABLE RoleRight (
     role_code       TEXT,
     fn_code         TEXT,

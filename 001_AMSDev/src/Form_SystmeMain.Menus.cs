@@ -31,10 +31,10 @@ namespace AMS_Dev
             // new instance is built on every click, so no state carries over from an earlier
             // visit.
             panelControl1.Controls.Clear();
-            UC_QuitManner UC_TempObj_UC_QuitManner = new UC_QuitManner();
-            panelControl1.Controls.Add(UC_TempObj_UC_QuitManner);            
+            UC_QuitManner ucquitmanner = new UC_QuitManner();
+            panelControl1.Controls.Add(ucquitmanner);            
             // Dock is set after the control is added, and Fill makes it take up the whole panel.
-            UC_TempObj_UC_QuitManner.Dock = DockStyle.Fill;
+            ucquitmanner.Dock = DockStyle.Fill;
             LoginMenu.Caption = "当前页面：退出方式管理";
         }
 
@@ -42,9 +42,9 @@ namespace AMS_Dev
         {
             xtraTabControl1.SelectedTabPage = xtraTabPage1;
             panelControl1.Controls.Clear();
-            UC_Purchase UC_TempObj_UC_Purchase = new UC_Purchase();
-            panelControl1.Controls.Add(UC_TempObj_UC_Purchase);
-            UC_TempObj_UC_Purchase.Dock = DockStyle.Fill;
+            UC_Purchase ucpurchase = new UC_Purchase();
+            panelControl1.Controls.Add(ucpurchase);
+            ucpurchase.Dock = DockStyle.Fill;
             LoginMenu.Caption = "当前页面：购置方式管理";
 
         }
@@ -53,11 +53,11 @@ namespace AMS_Dev
         {
             xtraTabControl1.SelectedTabPage = xtraTabPage1;
             panelControl1.Controls.Clear();
-            Form_Configuration Form_TempObj_Form_Configuration = new Form_Configuration();
+            Form_Configuration fmconfiguration = new Form_Configuration();
             // ShowDialog blocks until the dialog closes. The caption therefore changes only
             // afterwards, and the panel cleared above stays empty.
-            Form_TempObj_Form_Configuration.ShowDialog();
-            Form_TempObj_Form_Configuration.Dispose();
+            fmconfiguration.ShowDialog();
+            fmconfiguration.Dispose();
             LoginMenu.Caption = "当前页面：系统编号设置";
         }
 
@@ -65,9 +65,9 @@ namespace AMS_Dev
         {
             xtraTabControl1.SelectedTabPage = xtraTabPage1;
             panelControl1.Controls.Clear();
-            UC_Interface UC_TempObj_UC_Interface = new UC_Interface();
-            panelControl1.Controls.Add(UC_TempObj_UC_Interface);
-            UC_TempObj_UC_Interface.Dock = DockStyle.Fill;
+            UC_Interface ucinterface = new UC_Interface();
+            panelControl1.Controls.Add(ucinterface);
+            ucinterface.Dock = DockStyle.Fill;
             LoginMenu.Caption = "当前页面：系统数据借口";
         }
         #endregion
@@ -79,36 +79,36 @@ namespace AMS_Dev
             // clear the panel on whichever page is showing and leave it empty once the dialog
             // closes.
             panelControl1.Controls.Clear();
-            Form_DataBackup Form_TempObj_Form_DataBackup = new Form_DataBackup();
-            Form_TempObj_Form_DataBackup.ShowDialog();
-            Form_TempObj_Form_DataBackup.Dispose();
+            Form_DataBackup fmdatabackup = new Form_DataBackup();
+            fmdatabackup.ShowDialog();
+            fmdatabackup.Dispose();
             LoginMenu.Caption = "当前页面：系统数据备份";
         }
 
         private void bar_系统数据清理_ItemClick(object sender, ItemClickEventArgs e)
         {        
             panelControl1.Controls.Clear();
-            Form_DataClear Form_TempObj_Form_DataClear = new Form_DataClear();
-            Form_TempObj_Form_DataClear.ShowDialog();
-            Form_TempObj_Form_DataClear.Dispose();
+            Form_DataClear fmdataclear = new Form_DataClear();
+            fmdataclear.ShowDialog();
+            fmdataclear.Dispose();
             LoginMenu.Caption = "当前页面：系统数据清理";
         }
 
         private void bar_帐套管理_ItemClick(object sender, ItemClickEventArgs e)
         {          
             panelControl1.Controls.Clear();
-            Form_Account Form_TempObj_Form_Account = new Form_Account();
-            Form_TempObj_Form_Account.ShowDialog();
-            Form_TempObj_Form_Account.Dispose();
+            Form_Account fmaccount = new Form_Account();
+            fmaccount.ShowDialog();
+            fmaccount.Dispose();
             LoginMenu.Caption = "当前页面：帐套管理";
         } 
 
         private void bar_密码修改_ItemClick(object sender, ItemClickEventArgs e)
         {         
             panelControl1.Controls.Clear();
-            Form_PwdModify Form_TempObj_Form_PwdModify = new Form_PwdModify();
-            Form_TempObj_Form_PwdModify.ShowDialog();
-            Form_TempObj_Form_PwdModify.Dispose();
+            Form_PwdModify fmpwdmodify = new Form_PwdModify();
+            fmpwdmodify.ShowDialog();
+            fmpwdmodify.Dispose();
             LoginMenu.Caption = "当前页面：密码修改";
         }
 
@@ -202,9 +202,9 @@ namespace AMS_Dev
         {
             xtraTabControl1.SelectedTabPage = xtraTabPage1;
             panelControl1.Controls.Clear();
-            UC_UserLogin UC_TempObj_UC_UserLogin = new UC_UserLogin();
-            panelControl1.Controls.Add(UC_TempObj_UC_UserLogin);
-            UC_TempObj_UC_UserLogin.Dock = DockStyle.Fill;
+            UC_UserLogin ucuserlogin = new UC_UserLogin();
+            panelControl1.Controls.Add(ucuserlogin);
+            ucuserlogin.Dock = DockStyle.Fill;
             LoginMenu.Caption = "当前页面：用户管理";
         }
 
@@ -212,9 +212,9 @@ namespace AMS_Dev
         {
             xtraTabControl1.SelectedTabPage = xtraTabPage1;
             panelControl1.Controls.Clear();
-            UC_Role UC_TempObj_UC_Role = new UC_Role();
-            panelControl1.Controls.Add(UC_TempObj_UC_Role);
-            UC_TempObj_UC_Role.Dock = DockStyle.Fill;
+            UC_Role ucrole = new UC_Role();
+            panelControl1.Controls.Add(ucrole);
+            ucrole.Dock = DockStyle.Fill;
             LoginMenu.Caption = "当前页面：角色管理";
         }
 
@@ -225,9 +225,9 @@ namespace AMS_Dev
         {
             xtraTabControl1.SelectedTabPage = xtraTabPage1;
             panelControl1.Controls.Clear();
-            UC_AssetRegister UC_TempObj_UC_AssetRegister = new UC_AssetRegister();
-            panelControl1.Controls.Add(UC_TempObj_UC_AssetRegister);
-            UC_TempObj_UC_AssetRegister.Dock = DockStyle.Fill;
+            UC_AssetRegister ucassetregister = new UC_AssetRegister();
+            panelControl1.Controls.Add(ucassetregister);
+            ucassetregister.Dock = DockStyle.Fill;
             LoginMenu.Caption = "当前页面：资产登记管理";
         }
 
@@ -235,9 +235,9 @@ namespace AMS_Dev
         {
             xtraTabControl1.SelectedTabPage = xtraTabPage1;
             panelControl1.Controls.Clear();
-            UC_AssetMove UC_TempObj_UC_AssetMove = new UC_AssetMove();
-            panelControl1.Controls.Add(UC_TempObj_UC_AssetMove);
-            UC_TempObj_UC_AssetMove.Dock = DockStyle.Fill;
+            UC_AssetMove ucassetmove = new UC_AssetMove();
+            panelControl1.Controls.Add(ucassetmove);
+            ucassetmove.Dock = DockStyle.Fill;
             LoginMenu.Caption = "当前页面：资产转移管理";
         }
 
@@ -245,9 +245,9 @@ namespace AMS_Dev
         {
             xtraTabControl1.SelectedTabPage = xtraTabPage1;
             panelControl1.Controls.Clear();
-            UC_AssetBorrow UC_TempObj_UC_AssetBorrow = new UC_AssetBorrow();
-            panelControl1.Controls.Add(UC_TempObj_UC_AssetBorrow);            
-            UC_TempObj_UC_AssetBorrow.Dock = DockStyle.Fill;
+            UC_AssetBorrow ucassetborrow = new UC_AssetBorrow();
+            panelControl1.Controls.Add(ucassetborrow);            
+            ucassetborrow.Dock = DockStyle.Fill;
             LoginMenu.Caption = "当前页面：资产借用管理";
         }
 
@@ -255,9 +255,9 @@ namespace AMS_Dev
         {
             xtraTabControl1.SelectedTabPage = xtraTabPage1;
             panelControl1.Controls.Clear();
-            UC_AssetRental UC_TempObj_UC_AssetRental = new UC_AssetRental();
-            panelControl1.Controls.Add(UC_TempObj_UC_AssetRental);
-            UC_TempObj_UC_AssetRental.Dock = DockStyle.Fill;
+            UC_AssetRental ucassetrental = new UC_AssetRental();
+            panelControl1.Controls.Add(ucassetrental);
+            ucassetrental.Dock = DockStyle.Fill;
             LoginMenu.Caption = "当前页面：资产租赁管理";
         }
 
@@ -267,9 +267,9 @@ namespace AMS_Dev
             panelControl1.Controls.Clear();
             // This control type is named without the underscore the others use. The reminder link
             // further down uses the same type.
-            UCAssetService UC_TempObj_UC_AssetService = new UCAssetService();
-            panelControl1.Controls.Add(UC_TempObj_UC_AssetService);
-            UC_TempObj_UC_AssetService.Dock = DockStyle.Fill;
+            UCAssetService ucassetservice = new UCAssetService();
+            panelControl1.Controls.Add(ucassetservice);
+            ucassetservice.Dock = DockStyle.Fill;
             LoginMenu.Caption = "当前页面：资产维修管理";
         }
 
@@ -281,9 +281,9 @@ namespace AMS_Dev
         {
             xtraTabControl1.SelectedTabPage = xtraTabPage1;
             panelControl1.Controls.Clear();
-            UC_AssetPrint UC_TempObj_UC_AssetPrint = new UC_AssetPrint();
-            panelControl1.Controls.Add(UC_TempObj_UC_AssetPrint);
-            UC_TempObj_UC_AssetPrint.Dock = DockStyle.Fill;
+            UC_AssetPrint ucassetprint = new UC_AssetPrint();
+            panelControl1.Controls.Add(ucassetprint);
+            ucassetprint.Dock = DockStyle.Fill;
             LoginMenu.Caption = "当前页面：资产条码打印";
         }
 
@@ -291,9 +291,9 @@ namespace AMS_Dev
         {
             xtraTabControl1.SelectedTabPage = xtraTabPage1;
             panelControl1.Controls.Clear();
-            UC_InventoryTasks UC_TempObj_UC_InventoryTasks = new UC_InventoryTasks();
-            panelControl1.Controls.Add(UC_TempObj_UC_InventoryTasks);
-            UC_TempObj_UC_InventoryTasks.Dock = DockStyle.Fill;
+            UC_InventoryTasks ucinventorytasks = new UC_InventoryTasks();
+            panelControl1.Controls.Add(ucinventorytasks);
+            ucinventorytasks.Dock = DockStyle.Fill;
             LoginMenu.Caption = "当前页面：盘点任务管理";
         }
 
@@ -301,9 +301,9 @@ namespace AMS_Dev
         {
             xtraTabControl1.SelectedTabPage = xtraTabPage1;
             panelControl1.Controls.Clear();
-            UC_SearchAsset UC_TempObj_UC_SearchAsset = new UC_SearchAsset();
-            panelControl1.Controls.Add(UC_TempObj_UC_SearchAsset);
-            UC_TempObj_UC_SearchAsset.Dock = DockStyle.Fill;
+            UC_SearchAsset ucsearchasset = new UC_SearchAsset();
+            panelControl1.Controls.Add(ucsearchasset);
+            ucsearchasset.Dock = DockStyle.Fill;
             LoginMenu.Caption = "当前页面：资产查询管理";
         }
         #region 工作提醒
@@ -315,9 +315,9 @@ namespace AMS_Dev
         {
             xtraTabControl1.SelectedTabPage = xtraTabPage1;
             panelControl1.Controls.Clear();
-            UC_AssetBorrow UC_TempObj_UC_AssetBorrow = new UC_AssetBorrow();
-            panelControl1.Controls.Add(UC_TempObj_UC_AssetBorrow);
-            UC_TempObj_UC_AssetBorrow.Dock = DockStyle.Fill;
+            UC_AssetBorrow ucassetborrow = new UC_AssetBorrow();
+            panelControl1.Controls.Add(ucassetborrow);
+            ucassetborrow.Dock = DockStyle.Fill;
             LoginMenu.Caption = "当前页面：资产借用管理";
         }
 
@@ -325,9 +325,9 @@ namespace AMS_Dev
         {
             xtraTabControl1.SelectedTabPage = xtraTabPage1;
             panelControl1.Controls.Clear();
-            UC_AssetRental UC_TempObj_UC_AssetRental = new UC_AssetRental();
-            panelControl1.Controls.Add(UC_TempObj_UC_AssetRental);
-            UC_TempObj_UC_AssetRental.Dock = DockStyle.Fill;
+            UC_AssetRental ucassetrental = new UC_AssetRental();
+            panelControl1.Controls.Add(ucassetrental);
+            ucassetrental.Dock = DockStyle.Fill;
             LoginMenu.Caption = "当前页面：资产租赁管理";
         }
 
@@ -339,9 +339,9 @@ namespace AMS_Dev
         {
             xtraTabControl1.SelectedTabPage = xtraTabPage1;
             panelControl1.Controls.Clear();
-            UC_SearchMaturityAsset UC_TempObj_UC_SearchMaturityAsset = new UC_SearchMaturityAsset();
-            panelControl1.Controls.Add(UC_TempObj_UC_SearchMaturityAsset);
-            UC_TempObj_UC_SearchMaturityAsset.Dock = DockStyle.Fill;
+            UC_SearchMaturityAsset ucsearchmaturityasset = new UC_SearchMaturityAsset();
+            panelControl1.Controls.Add(ucsearchmaturityasset);
+            ucsearchmaturityasset.Dock = DockStyle.Fill;
             LoginMenu.Caption = "当前页面：到期资产查询";
         }
 
@@ -349,9 +349,9 @@ namespace AMS_Dev
         {
             xtraTabControl1.SelectedTabPage = xtraTabPage1;
             panelControl1.Controls.Clear();
-            UCAssetService UC_TempObj_UC_AssetService = new UCAssetService();
-            panelControl1.Controls.Add(UC_TempObj_UC_AssetService);
-            UC_TempObj_UC_AssetService.Dock = DockStyle.Fill;
+            UCAssetService ucassetservice = new UCAssetService();
+            panelControl1.Controls.Add(ucassetservice);
+            ucassetservice.Dock = DockStyle.Fill;
             LoginMenu.Caption = "当前页面：资产维修管理";
         }
         #endregion

@@ -15,7 +15,7 @@ namespace AMS_Dev
         private static DataSet ds = new DataSet();
         /// <summary>
         /// Static fields are shared by all instances of this form. Opening a second copy overwrites
-        /// the temp values of the first; Account and the checkbox column belong to each copy.
+        /// the charge figures of the first; Account and the checkbox column belong to each copy.
         /// </summary>
         private DataGridViewCheckBoxColumn checkColumn = new DataGridViewCheckBoxColumn(false);
        
@@ -776,16 +776,16 @@ namespace AMS_Dev
             return str_Where;
         }
         #endregion
-        private static double temp1;
-        private static double temp2;
-        private static double temp3;
-        private static double temp4;
-        private static double temp5;
-        private static double temp6;
-        private static double temp7;
-        private static double temp8;
-        private static double temp9;
-        private static double temp11;
+        private static double cost;
+        private static double residualRate;
+        private static double lifeYears;
+        private static double netValue;
+        private static double netResidual;
+        private static double netAmount;
+        private static double monthlyCharge;
+        private static double monthlyRate;
+        private static double accumulated;
+        private static double bookedMonths;
         #region 折旧工具栏点击事件处理
         //--------------只处理【平均年限法（二）】,【平均年限法】，其他的暂不做处理----------------------
         private void Depre_Click(object sender, EventArgs e)
@@ -839,26 +839,26 @@ namespace AMS_Dev
                     {
                         continue;
                     }
-                    temp1 = Convert.ToDouble(dgvr.Cells["本币原值"].Value.ToString());
-                    temp2 = Convert.ToDouble(dgvr.Cells["净残值率"].Value.ToString());
-                    temp3 = Convert.ToDouble(dgvr.Cells["使用年限"].Value.ToString());
-                    temp11 = Convert.ToDouble(dgvr.Cells["计提月份"].Value.ToString()) + 1;
-                    double value1 = Convert.ToDouble(dgvr.Cells["净值"].Value.ToString());
-                    double value3 = Convert.ToDouble(dgvr.Cells["累计折旧"].Value.ToString());
-                    double value4 = Convert.ToDouble(dgvr.Cells["已计提月份"].Value.ToString());
-                    double value7 = Convert.ToDouble(dgvr.Cells["净残值"].Value.ToString());
-                    double value10 = Convert.ToDouble(dgvr.Cells["净额"].Value.ToString());
-                    string value2 = dgvr.Cells["资产编码"].Value.ToString();
-                    double temp10 = (1 - temp2) / temp3 / 12;     //月折旧率
-                    temp8 = Convert.ToDouble((Convert.ToString(temp10)).Substring(temp10.ToString().IndexOf('.'), 7));
-                    temp5 = temp1 * temp2; //净残值
-                    double temp7_0 = temp1 * temp8;      //月折旧额
-                    temp7 = Convert.ToDouble(temp7_0.ToString("f2"));      //月折旧额
-                    temp9 = temp7_0 * value4;     //累计折旧
-                    temp4 = temp1 - temp9; //净值
-                    if ((value1 != value10) && (temp11 != temp3 * 12))
+                    cost = Convert.ToDouble(dgvr.Cells["本币原值"].Value.ToString());
+                    residualRate = Convert.ToDouble(dgvr.Cells["净残值率"].Value.ToString());
+                    lifeYears = Convert.ToDouble(dgvr.Cells["使用年限"].Value.ToString());
+                    bookedMonths = Convert.ToDouble(dgvr.Cells["计提月份"].Value.ToString()) + 1;
+                    double gridNetValue = Convert.ToDouble(dgvr.Cells["净值"].Value.ToString());
+                    double gridAccumulated = Convert.ToDouble(dgvr.Cells["累计折旧"].Value.ToString());
+                    double gridBookedMonths = Convert.ToDouble(dgvr.Cells["已计提月份"].Value.ToString());
+                    double gridNetResidual = Convert.ToDouble(dgvr.Cells["净残值"].Value.ToString());
+                    double gridNetAmount = Convert.ToDouble(dgvr.Cells["净额"].Value.ToString());
+                    string assetCode = dgvr.Cells["资产编码"].Value.ToString();
+                    double rawMonthlyRate = (1 - residualRate) / lifeYears / 12;     //月折旧率
+                    monthlyRate = Convert.ToDouble((Convert.ToString(rawMonthlyRate)).Substring(rawMonthlyRate.ToString().IndexOf('.'), 7));
+                    netResidual = cost * residualRate; //净残值
+                    double rawMonthlyCharge = cost * monthlyRate;      //月折旧额
+                    monthlyCharge = Convert.ToDouble(rawMonthlyCharge.ToString("f2"));      //月折旧额
+                    accumulated = rawMonthlyCharge * gridBookedMonths;     //累计折旧
+                    netValue = cost - accumulated; //净值
+                    if ((gridNetValue != gridNetAmount) && (bookedMonths != lifeYears * 12))
                     {
-                        strSql = "update Asset set ProvisionMonth='" + temp11 + "',LeiJiZheJiu='" + temp9 + "',YueZheJiuE='" + temp7 + "',JingZhi='" + temp4 + "',JingCanZhi='" + temp5 + "',JingE='" + temp6 + "' where Asset_code='" + SqlText(value2) + "'";
+                        strSql = "update Asset set ProvisionMonth='" + bookedMonths + "',LeiJiZheJiu='" + accumulated + "',YueZheJiuE='" + monthlyCharge + "',JingZhi='" + netValue + "',JingCanZhi='" + netResidual + "',JingE='" + netAmount + "' where Asset_code='" + SqlText(assetCode) + "'";
                         db.ExecuteSQL(strSql);
                     }
                 }
@@ -888,60 +888,60 @@ namespace AMS_Dev
                     {
                         continue;
                     }
-                    temp1 = Convert.ToDouble(dgvr.Cells["本币原值"].Value.ToString());
-                    temp2 = Convert.ToDouble(dgvr.Cells["净残值率"].Value.ToString());
-                    temp3 = Convert.ToDouble(dgvr.Cells["使用年限"].Value.ToString());
-                    temp11 = Convert.ToDouble(dgvr.Cells["已计提月份"].Value.ToString());   // 计提月份在外面已经计算过
-                    temp9 = Convert.ToDouble(dgvr.Cells["累计折旧"].Value.ToString());
-                    double value1 = Convert.ToDouble(dgvr.Cells["净值"].Value.ToString());
-                    double value3 = Convert.ToDouble(dgvr.Cells["净额"].Value.ToString());
-                    string value2 = dgvr.Cells["资产编码"].Value.ToString();
-                    double value7 = Convert.ToDouble(dgvr.Cells["净残值"].Value.ToString());
-                    DateTime date1 = Convert.ToDateTime(dgvr.Cells["开始使用日期"].Value.ToString());
-                    int year1 = date1.Year;
-                    int month1 = date1.Month;
-                    int year2 = System.DateTime.Now.Year;
-                    int month2 = System.DateTime.Now.Month;
+                    cost = Convert.ToDouble(dgvr.Cells["本币原值"].Value.ToString());
+                    residualRate = Convert.ToDouble(dgvr.Cells["净残值率"].Value.ToString());
+                    lifeYears = Convert.ToDouble(dgvr.Cells["使用年限"].Value.ToString());
+                    bookedMonths = Convert.ToDouble(dgvr.Cells["已计提月份"].Value.ToString());   // 计提月份在外面已经计算过
+                    accumulated = Convert.ToDouble(dgvr.Cells["累计折旧"].Value.ToString());
+                    double gridNetValue = Convert.ToDouble(dgvr.Cells["净值"].Value.ToString());
+                    double gridNetAmount = Convert.ToDouble(dgvr.Cells["净额"].Value.ToString());
+                    string assetCode = dgvr.Cells["资产编码"].Value.ToString();
+                    double gridNetResidual = Convert.ToDouble(dgvr.Cells["净残值"].Value.ToString());
+                    DateTime startDate = Convert.ToDateTime(dgvr.Cells["开始使用日期"].Value.ToString());
+                    int startYear = startDate.Year;
+                    int startMonth = startDate.Month;
+                    int thisYear = System.DateTime.Now.Year;
+                    int thisMonth = System.DateTime.Now.Month;
                     //要应用系统当前日期来计算，不能使用固定日期
-                    int month3 = (year2 - year1) * 12 + (month2 - month1);
+                    int elapsedMonths = (thisYear - startYear) * 12 + (thisMonth - startMonth);
                     // A row is charged only if its net value still differs from its net residual,
                     // its booked months have not reached the full life in months, and more months
                     // have elapsed than are booked. A second run in the same month fails the last
                     // test, so it changes nothing for that row.
-                    if ((value1 != value7) && (temp11 != temp3 * 12) && month3 > temp11)
+                    if ((gridNetValue != gridNetResidual) && (bookedMonths != lifeYears * 12) && elapsedMonths > bookedMonths)
                     {
                         // The booked month count jumps straight to the elapsed count, not up by
                         // one, and stops at the useful life. Months skipped between runs are still
                         // charged only once, but the next run's denominator shrinks to match.
-                        temp11 = Math.Min(month3, temp3 * 12);
+                        bookedMonths = Math.Min(elapsedMonths, lifeYears * 12);
                         // The remaining depreciable amount, cost × (1 − residual rate) minus what
                         // is already accumulated, is spread evenly over the months still left in
                         // the useful life. The month being charged counts as left, hence the
-                        // (temp11 − 1). Example: cost 12000, rate 0.05, life 5 years (60 months),
-                        // nothing accumulated yet, first month (temp11 = 1): (11400 − 0) / (60 −
+                        // (bookedMonths − 1). Example: cost 12000, rate 0.05, life 5 years (60 months),
+                        // nothing accumulated yet, first month (bookedMonths = 1): (11400 − 0) / (60 −
                         // 0) = 190 per month.
-                        temp7 = (temp1 * (1 - temp2) - temp9) / (temp3 * 12 - (temp11-1));       //  累计折旧---减去---开始使用日期到现在的总月数,再应用平均法分配到未来
+                        monthlyCharge = (cost * (1 - residualRate) - accumulated) / (lifeYears * 12 - (bookedMonths-1));       //  累计折旧---减去---开始使用日期到现在的总月数,再应用平均法分配到未来
                         // The monthly amount is rounded to 2 decimals before it is added to the
                         // accumulated total. This keeps the stored total equal to the sum of the
                         // stored monthly amounts.
-                        temp7 = Convert.ToDouble(temp7.ToString("f2"));          //月折旧额
+                        monthlyCharge = Convert.ToDouble(monthlyCharge.ToString("f2"));          //月折旧额
                         // The monthly rate is derived from the rounded amount, not from the life.
                         // In the example above, 190 / 12000 = 0.015833 after the 6-decimal
                         // rounding on the next line.
-                        temp8 = temp7 / temp1;
-                        temp8 = Convert.ToDouble(temp8.ToString("f6"));     //月折旧率
+                        monthlyRate = monthlyCharge / cost;
+                        monthlyRate = Convert.ToDouble(monthlyRate.ToString("f6"));     //月折旧率
                         // Each confirmed run adds exactly one month's charge to the accumulated
                         // total taken from the grid. In the example the total goes from 0 to 190,
                         // so net value and net amount both become 11810.
-                        temp9 = temp9 + temp7;
-                        temp5 = temp1 * temp2; //净残值
-                        temp4 = temp1 - temp9;     //  重新计算净值
-                        temp6 = temp1 - temp9;
+                        accumulated = accumulated + monthlyCharge;
+                        netResidual = cost * residualRate; //净残值
+                        netValue = cost - accumulated;     //  重新计算净值
+                        netAmount = cost - accumulated;
                         // The update is keyed on asset code. Without a code there is no row to
                         // target, so the asset is reported and skipped.
-                        if (!string.IsNullOrEmpty(value2))
+                        if (!string.IsNullOrEmpty(assetCode))
                         {
-                            strSql = "update Asset set ProvisionMonth='" + temp11 + "',LeiJiZheJiu='" + temp9 + "',YueZheJiuE='" + temp7 + "',JingZhi='" + temp4 + "',JingCanZhi='" + temp5 + "',JingE='" + temp6 + "',BenYueZheJiu='" + temp7 + "',YueZheJiuLv='" + temp8 + "' where Asset_code='" + SqlText(value2) + "'";
+                            strSql = "update Asset set ProvisionMonth='" + bookedMonths + "',LeiJiZheJiu='" + accumulated + "',YueZheJiuE='" + monthlyCharge + "',JingZhi='" + netValue + "',JingCanZhi='" + netResidual + "',JingE='" + netAmount + "',BenYueZheJiu='" + monthlyCharge + "',YueZheJiuLv='" + monthlyRate + "' where Asset_code='" + SqlText(assetCode) + "'";
                             db.ExecuteSQL(strSql);
                         }
                         else
@@ -951,7 +951,7 @@ namespace AMS_Dev
 
                     }
                 }
-                // The columns are cleared before rebinding because GridViewBind inserts the shared
+                // The columns are cleared before rebinding because GridViewBind inserts the
                 // checkbox column again at index 0.
                 GridView1.DataSource = null;
                 GridView1.Columns.Clear();
@@ -978,7 +978,7 @@ namespace AMS_Dev
         //---------刷新DataGridView数据-----------------
         private void Refresh_Click(object sender, EventArgs e)
         {
-            // Column 0 must be cleared before GridViewBind inserts the shared checkbox column
+            // Column 0 must be cleared before GridViewBind inserts the checkbox column
             // again.
             GridView1.DataSource = null;
             GridView1.Columns.Clear();

@@ -123,7 +123,7 @@ namespace AMS_Dev
             try
             {
                 string sql = "Update UserLogin set [Password]=? where User_code=?";
-                db.ExecuteSQL(sql, new System.Data.OleDb.OleDbParameter("@Password", (object)Password), new System.Data.OleDb.OleDbParameter("@User_code", (object)User_code));
+                db.ExecuteSQL(sql, new System.Data.OleDb.OleDbParameter("@Password", Password), new System.Data.OleDb.OleDbParameter("@User_code", User_code));
             }
             catch (Exception ex)
             {

@@ -12,7 +12,7 @@ namespace AMS_Dev.App_Code.DataAccessLayeer
         //创建参数，空值按空字符串处理
         private static OleDbParameter Param(string name, string value)
         {
-            return new OleDbParameter(name, (object)(value ?? string.Empty));
+            return new OleDbParameter(name, value ?? string.Empty);
         }
 
         public static DataTable GetList()

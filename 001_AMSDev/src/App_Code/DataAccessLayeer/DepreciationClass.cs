@@ -24,8 +24,8 @@ namespace AMS_Dev.App_Code.DataAccessLayeer
             try
             {
                 string strsql = "SELECT Asset_code as 资产编码,Asset_desc as 资产名称,Asset_style as 资产型号,ProvisionMonth as 已计提月份,\r\n                                  AssetCost as 本币原值,LeiJiZheJiu as 累计折旧,CanZhiLv as 净残值率,DanWeiZheJiu as 单位折旧,\r\n                                  YueZheJiuE as 月折旧额,JingZhi as 净值,JingCanZhi as 净残值,JingE as 净额 \r\n                                  From Asset";
-                string str2 = ReturnStrWhere(Comp_desc, Nat_desc, Cate_desc, Cla_desc, Asset_code, Asset_desc, Asset_style, Dept_desc, Emp_desc, Loc_desc, Star_time_s, Star_time_e, Use_year, Pur_desc, Sta_desc, Supp_code, Attn, AssetCost_s, AssetCost_e, Account);
-                strsql = strsql + str2;
+                string strWhere = ReturnStrWhere(Comp_desc, Nat_desc, Cate_desc, Cla_desc, Asset_code, Asset_desc, Asset_style, Dept_desc, Emp_desc, Loc_desc, Star_time_s, Star_time_e, Use_year, Pur_desc, Sta_desc, Supp_code, Attn, AssetCost_s, AssetCost_e, Account);
+                strsql = strsql + strWhere;
                 return db.GetDataTable(strsql);
             }
             catch (Exception exception)
@@ -39,8 +39,8 @@ namespace AMS_Dev.App_Code.DataAccessLayeer
             try
             {
                 string strsql = "SELECT Count (Asset_code) as 数量,IIf (Sum(AssetCost) is null ,'0',Sum(AssetCost)) as 资产总值 From Asset";
-                string str2 = ReturnStrWhere(Comp_desc, Nat_desc, Cate_desc, Cla_desc, Asset_code, Asset_desc, Asset_style, Dept_desc, Emp_desc, Loc_desc, Star_time_s, Star_time_e, Use_year, Pur_desc, Sta_desc, Supp_code, Attn, AssetCost_s, AssetCost_e, Account);
-                strsql = strsql + str2;
+                string strWhere = ReturnStrWhere(Comp_desc, Nat_desc, Cate_desc, Cla_desc, Asset_code, Asset_desc, Asset_style, Dept_desc, Emp_desc, Loc_desc, Star_time_s, Star_time_e, Use_year, Pur_desc, Sta_desc, Supp_code, Attn, AssetCost_s, AssetCost_e, Account);
+                strsql = strsql + strWhere;
                 return db.GetDataTable(strsql);
             }
             catch (Exception exception)

@@ -260,24 +260,24 @@ namespace AMS_Dev.App_Code.DataAccessLayeer
 
                     // The match uses both Asset_code and Track_no, so the same asset may have its
                     // own line in different tasks.
-                    string str1 = "select Asset_code from Trackhht_lin where Asset_code='" + SqlText(Asset_code) + "' and Track_no='" + SqlText(Track_no) + "'";
-                    DataTable ds1 = db.GetDataTable(str1);
+                    string strQuery = "select Asset_code from Trackhht_lin where Asset_code='" + SqlText(Asset_code) + "' and Track_no='" + SqlText(Track_no) + "'";
+                    DataTable lines = db.GetDataTable(strQuery);
                     // An existing line gets only the New_* values, track_status, PanYing and
                     // Remark. Its original Dept/Emp/Loc/Sta descriptions stay as they were.
-                    if (ds1.Rows.Count > 0)
+                    if (lines.Rows.Count > 0)
                     {
-                        string str2 = "update Trackhht_lin set New_Dept_desc='" + SqlText(New_Dept_desc) + "',New_Emp_desc='" + SqlText(New_Emp_desc) + "',New_Loc_desc='" + SqlText(New_Loc_desc) + "',New_Sta_desc='" + SqlText(New_Sta_desc) + "',track_status='" + SqlText(track_status) + "',PanYing='" + SqlText(PanYing) + "',Remark='" + SqlText(Remark) + "' where Asset_code='" + SqlText(Asset_code) + "' and Track_no='" + SqlText(Track_no) + "'";
-                        db.ExecuteSQL(str2);
+                        string strUpdate = "update Trackhht_lin set New_Dept_desc='" + SqlText(New_Dept_desc) + "',New_Emp_desc='" + SqlText(New_Emp_desc) + "',New_Loc_desc='" + SqlText(New_Loc_desc) + "',New_Sta_desc='" + SqlText(New_Sta_desc) + "',track_status='" + SqlText(track_status) + "',PanYing='" + SqlText(PanYing) + "',Remark='" + SqlText(Remark) + "' where Asset_code='" + SqlText(Asset_code) + "' and Track_no='" + SqlText(Track_no) + "'";
+                        db.ExecuteSQL(strUpdate);
                     }
                     else
                     {
                         // A scanned asset that is not yet in the task is added with its
                         // Dept/Emp/Loc/Sta description columns left unset. Its track_status is
                         // always '1', whatever the handheld recorded.
-                        string str3 = @"insert into Trackhht_lin(Track_no,Asset_code,Asset_desc,New_Dept_desc,New_Emp_desc,New_Loc_desc,New_Sta_desc,
+                        string strInsert = @"insert into Trackhht_lin(Track_no,Asset_code,Asset_desc,New_Dept_desc,New_Emp_desc,New_Loc_desc,New_Sta_desc,
                                        track_status,PanYing,Remark) values('" + SqlText(Track_no) + "','" + SqlText(Asset_code) + "','" + SqlText(Asset_desc) + "','" + SqlText(New_Dept_desc) + "','" + SqlText(New_Emp_desc)
                                     + "','" + SqlText(New_Loc_desc) + "','" + SqlText(New_Sta_desc) + "','1','" + SqlText(PanYing) + "','" + SqlText(Remark) + "')";
-                        db.ExecuteSQL(str3);
+                        db.ExecuteSQL(strInsert);
                     }
                 }
 

@@ -15,7 +15,7 @@ namespace AMS_Dev.App_Code.DataAccessLayeer
         //创建参数，空值按空字符串处理
         private static OleDbParameter P(string value)
         {
-            return new OleDbParameter("?", (object)(value ?? string.Empty));
+            return new OleDbParameter("?", value ?? string.Empty);
         }
 
         //获取全部资产性质（scbj='0'）

@@ -18,7 +18,7 @@ namespace AMS_Dev.App_Code.DataAccessLayeer
         {
             // A null value would not bind as a parameter value, so it is sent as an empty string;
             // a null code therefore matches rows with an empty code.
-            return new OleDbParameter(name, (object)(value ?? string.Empty));
+            return new OleDbParameter(name, value ?? string.Empty);
         }
 
         /// <summary>

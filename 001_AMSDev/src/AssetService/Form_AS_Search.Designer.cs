@@ -43,10 +43,10 @@ namespace AMS_Dev.AssetService
         {
             InitializeComponent();
         }
-        public Form_AS_Search(DevExpress.XtraGrid.GridControl temp)
+        public Form_AS_Search(DevExpress.XtraGrid.GridControl grid)
         {
             InitializeComponent();
-            gridControl1 = temp;
+            gridControl1 = grid;
 
         }
         private void Submit_Click(object sender, EventArgs e)
